@@ -1,0 +1,55 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Infrastructure.Localization;
+
+/// <summary>
+/// GlobalDep Dependency Class MIDHBTR_InputOutputSlot2Data1MaxLimit_3_GlobalDep
+/// </summary>
+public class MIDHBTR_InputOutputSlot2Data1MaxLimit_3_GlobalDep : AttributeDependency
+{
+
+    /// <summary>
+    /// Sets the unit of the slot 2, data 1 maximum limit from the slot type selector, matching its
+    /// minimum limit and value.
+    /// </summary>
+    public override void DoCalculate(CalcInfo calcInfo)
+    {
+        EDDFloatDataObject local = DataObject as EDDFloatDataObject;
+        EDDEnumerated16DataObject arg = _arguments[0] as EDDEnumerated16DataObject;
+        calcInfo.CheckArgument(arg);
+        // Raw U16 selector value. Only the four listed values change the unit.
+        var p_ValueRaw = ((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)arg).Value;
+
+        // Fill UNIT with value based on Input/output slot:
+        switch(p_ValueRaw)
+        {
+            // 251 gives mA.
+            case 251:
+                ((EDDFloatDataObject)local).Unit = new LocalizedString("DeviceModelResources", "mA_mA", "a5ca0f19-cadf-b8a7-e3c0-909390b3a374", "mA", "UNIT");
+                break;
+            // 32989 gives the one-space "no unit" string.
+            case 32989:
+                ((EDDFloatDataObject)local).Unit = new LocalizedString("DeviceModelResources", "NoUnit", "077e7536-285e-fd23-5904-9665d7e4eaaa", " ", "UNIT");
+                break;
+            // 2289 gives Hz.
+            case 2289:
+                ((EDDFloatDataObject)local).Unit = new LocalizedString("DeviceModelResources", "Hertz_Hz", "a5ca0f19-cadf-b8a7-e3c0-90936beca374", "Hz", "UNIT");
+                break;
+            // 2281 gives "no unit" through its own resource entry.
+            case 2281:
+                ((EDDFloatDataObject)local).Unit = new LocalizedString("DeviceModelResources", "NoUnit", "6df3841d-4354-1519-5205-0ac42654401e", " ", "UNIT");
+                break;
+        }
+
+        // Raise the warning message for DOs containing changed attribute/property
+        calcInfo.CheckAttribute(local, "Unit");
+        // Unit and Default are reported together on every run.
+        calcInfo.CheckAttribute(local,"Default");
+    }
+
+}
+}

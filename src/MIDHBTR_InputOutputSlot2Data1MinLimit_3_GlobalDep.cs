@@ -1,0 +1,55 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Infrastructure.Localization;
+
+/// <summary>
+/// GlobalDep Dependency Class MIDHBTR_InputOutputSlot2Data1MinLimit_3_GlobalDep
+/// </summary>
+public class MIDHBTR_InputOutputSlot2Data1MinLimit_3_GlobalDep : AttributeDependency
+{
+
+    /// <summary>
+    /// Sets the unit of the slot 2, data 1 minimum limit from the slot type selector. The mapping
+    /// is identical to the slot 2, data 1 value rule.
+    /// </summary>
+    public override void DoCalculate(CalcInfo calcInfo)
+    {
+        EDDFloatDataObject local = DataObject as EDDFloatDataObject;
+        EDDEnumerated16DataObject arg = _arguments[0] as EDDEnumerated16DataObject;
+        calcInfo.CheckArgument(arg);
+        // Raw U16 selector value. Values with no case leave the unit unchanged.
+        var p_ValueRaw = ((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)arg).Value;
+
+        // Fill UNIT with value based on Input/output slot:
+        switch(p_ValueRaw)
+        {
+            // 251 gives mA.
+            case 251:
+                ((EDDFloatDataObject)local).Unit = new LocalizedString("DeviceModelResources", "mA_mA", "a5ca170f-cadf-b8a7-e3c0-909390b3a374", "mA", "UNIT");
+                break;
+            // 32989 gives the one-space "no unit" string.
+            case 32989:
+                ((EDDFloatDataObject)local).Unit = new LocalizedString("DeviceModelResources", "NoUnit", "07866b36-285e-fd23-5904-9665d7e4eaaa", " ", "UNIT");
+                break;
+            // 2289 gives Hz.
+            case 2289:
+                ((EDDFloatDataObject)local).Unit = new LocalizedString("DeviceModelResources", "Hertz_Hz", "a5ca170f-cadf-b8a7-e3c0-90936beca374", "Hz", "UNIT");
+                break;
+            // 2281 gives "no unit" with a distinct resource identifier.
+            case 2281:
+                ((EDDFloatDataObject)local).Unit = new LocalizedString("DeviceModelResources", "NoUnit", "6dfb7a1d-4354-1519-5205-0ac42654401e", " ", "UNIT");
+                break;
+        }
+
+        // Raise the warning message for DOs containing changed attribute/property
+        calcInfo.CheckAttribute(local, "Unit");
+        // Flags Default along with Unit so related checks are rerun.
+        calcInfo.CheckAttribute(local,"Default");
+    }
+
+}
+}
