@@ -1,15 +1,15 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     using System;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-    using CoDIA.Extension.Frameworks.EDDDataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.EDDFramework;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.EDDFramework.CommissioningSupport.Containers;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.EDDFramework.CommissioningSupport.Containers.WizardContainers;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDFramework;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDFramework.CommissioningSupport.Containers;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDFramework.CommissioningSupport.Containers.WizardContainers;
 
     public partial class DatasetSessionOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOfflineSessionBase
     {

@@ -77,7 +77,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
  			// GetCurrentItem can return null, for example when the stored value matches no list
  			// entry.
- 			CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem enumListItem = tmpEDDEnum16.GetCurrentItem();
+ 			global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem enumListItem = tmpEDDEnum16.GetCurrentItem();
             if (enumListItem != null)
             {
                 tmpEDDFloat.Unit = enumListItem.Description;
@@ -119,7 +119,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// The argument is validated before GetCurrentItem is called on it.
 			calcInfo.CheckArgument(tmpEDDEnum16);		
 
- 			CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem enumListItem = tmpEDDEnum16.GetCurrentItem();
+ 			global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem enumListItem = tmpEDDEnum16.GetCurrentItem();
             if (enumListItem != null)
             {
                 tmpEDDFloat.Unit = enumListItem.Description;
@@ -477,7 +477,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
  			// When the item is null, the Tag is logged to identify which enum had no current
  			// entry.
- 			CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem enumListItem = tmpEDDEnum16.GetCurrentItem();
+ 			global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem enumListItem = tmpEDDEnum16.GetCurrentItem();
             if (enumListItem != null)
             {
                 tmpEDDFloat.Unit = enumListItem.Description;

@@ -930,5 +930,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             NotCategorized_RAMDefectOnDisplay_1_go = 536872105,
             NotCategorized_RAMDefectOnDisplay_1_come = 2684355753,
         }
+
+        /// <summary>
+        /// The texts of the list are the member names, as for RemedyInformation_ENUM32, in the order
+        /// of their codes.
+        /// </summary>
+        public string[] GetListStrings(IEDDEnumerationList attribute, bool abbreviation)
+        {
+            return Enum.GetNames(typeof(DeviceStates_ENUM32_List));
+        }
+
+        /// <summary>The codes of the list, element i belonging to name i of GetListStrings.</summary>
+        public uint[] GetListValueIntegers(IEDDEnumerationList attribute)
+        {
+            return (uint[])Enum.GetValues(typeof(DeviceStates_ENUM32_List));
+        }
     }
 }

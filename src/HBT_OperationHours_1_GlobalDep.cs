@@ -1,10 +1,10 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Infrastructure.Logging;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using global::CoDIA.Infrastructure.Logging;
 
 /// <summary>
 /// GlobalDep Dependency Class HBT_OperationHours_1_GlobalDep
@@ -22,17 +22,17 @@ public class HBT_OperationHours_1_GlobalDep : AttributeDependency
         EDDEnumerated16DataObject arg = _arguments[0] as EDDEnumerated16DataObject;
         Log.Debug(this, "IsVisible Dependency: IsVerificationDone");
         calcInfo.CheckArgument(arg);
-        CoDIA.Extension.Frameworks.DataObjects.U16DataObject u16DataObject = (CoDIA.Extension.Frameworks.DataObjects.U16DataObject)arg;
+        global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject u16DataObject = (global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)arg;
         // Hidden only for status 33161. Every other raw value shows and prints the field.
         if(u16DataObject.Value != 33161)
         {
-            ((CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)local).IsVisible = true;
-            ((CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)local).IsPrintable = true;
+            ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)local).IsVisible = true;
+            ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)local).IsPrintable = true;
         }
         else
         {
-            ((CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)local).IsVisible = false;
-            ((CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)local).IsPrintable = false;
+            ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)local).IsVisible = false;
+            ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)local).IsPrintable = false;
         }
         // Validity is reported after visibility and printability are set.
         calcInfo.CheckAttribute(local,"Validity");

@@ -1,10 +1,10 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Infrastructure.Logging;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using global::CoDIA.Infrastructure.Logging;
 
 /// <summary>
 /// GlobalDep Dependency Class HBT_VerificationCounter_1_GlobalDep
@@ -24,22 +24,22 @@ public class HBT_VerificationCounter_1_GlobalDep : AttributeDependency
         // sets it back to writable once it is online again.
         if (!calcInfo.IsParameterOnline(local))
         {
-            ((CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)local).IsDeviceWritable = false;
+            ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)local).IsDeviceWritable = false;
         }
         Log.Debug(this, "IsVisible Dependency: IsVerificationDone");
         calcInfo.CheckArgument(arg);
-        CoDIA.Extension.Frameworks.DataObjects.U16DataObject u16DataObject = (CoDIA.Extension.Frameworks.DataObjects.U16DataObject)arg;
+        global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject u16DataObject = (global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)arg;
         // Every status except 33161 shows the counter, including values the enumeration may not
         // define. IsVisible and IsPrintable always change together.
         if(u16DataObject.Value != 33161)
         {
-            ((CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)local).IsVisible = true;
-            ((CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)local).IsPrintable = true;
+            ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)local).IsVisible = true;
+            ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)local).IsPrintable = true;
         }
         else
         {
-            ((CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)local).IsVisible = false;
-            ((CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)local).IsPrintable = false;
+            ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)local).IsVisible = false;
+            ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)local).IsPrintable = false;
         }
         // Validity is flagged after the visibility change so views update.
         calcInfo.CheckAttribute(local,"Validity");

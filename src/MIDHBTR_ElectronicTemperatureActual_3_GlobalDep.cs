@@ -1,11 +1,11 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 
-using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Infrastructure.Logging;
+using global::CoDIA.Extension.EDDDataTypes.ListItem;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using global::CoDIA.Infrastructure.Logging;
 
 /// <summary>
 /// GlobalDep Dependency Class MIDHBTR_ElectronicTemperatureActual_3_GlobalDep
@@ -31,13 +31,13 @@ public class MIDHBTR_ElectronicTemperatureActual_3_GlobalDep : AttributeDependen
         // attribute checks below still run.
         if (currentItem != null)
         {
-            ((EDDFloatDataObject)local).Unit = (CoDIA.Infrastructure.Localization.LocalizedString)currentItem.Description;
+            ((EDDFloatDataObject)local).Unit = (global::CoDIA.Infrastructure.Localization.LocalizedString)currentItem.Description;
         }
         else
         {
             // The argument's Tag is logged so the data object without a current item can be
             // identified.
-            Log.Error(this, "Current item is null! DataObject: " + ((CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)arg).Tag);
+            Log.Error(this, "Current item is null! DataObject: " + ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)arg).Tag);
         }
         // Unit and Default are flagged in every case, including when the unit was not changed.
         calcInfo.CheckAttribute(local, "Unit");

@@ -1,10 +1,10 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Infrastructure.Localization;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using global::CoDIA.Infrastructure.Localization;
 
 /// <summary>
 /// GlobalDep Dependency Class MIDHBTR_InputOutputSlot1Data2MinLimit_3_GlobalDep
@@ -23,7 +23,7 @@ public class MIDHBTR_InputOutputSlot1Data2MinLimit_3_GlobalDep : AttributeDepend
         calcInfo.CheckArgument(arg);
         // The raw U16 value is matched directly. Values other than the four listed leave the unit
         // untouched.
-        var p_ValueRaw = ((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)arg).Value;
+        var p_ValueRaw = ((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)arg).Value;
 
         // Fill UNIT with value based on Input/output slot:
         switch(p_ValueRaw)

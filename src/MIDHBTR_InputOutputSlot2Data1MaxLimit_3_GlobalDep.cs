@@ -1,10 +1,10 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Infrastructure.Localization;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using global::CoDIA.Infrastructure.Localization;
 
 /// <summary>
 /// GlobalDep Dependency Class MIDHBTR_InputOutputSlot2Data1MaxLimit_3_GlobalDep
@@ -22,7 +22,7 @@ public class MIDHBTR_InputOutputSlot2Data1MaxLimit_3_GlobalDep : AttributeDepend
         EDDEnumerated16DataObject arg = _arguments[0] as EDDEnumerated16DataObject;
         calcInfo.CheckArgument(arg);
         // Raw U16 selector value. Only the four listed values change the unit.
-        var p_ValueRaw = ((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)arg).Value;
+        var p_ValueRaw = ((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)arg).Value;
 
         // Fill UNIT with value based on Input/output slot:
         switch(p_ValueRaw)

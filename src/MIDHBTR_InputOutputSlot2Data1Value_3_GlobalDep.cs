@@ -1,10 +1,10 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Infrastructure.Localization;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using global::CoDIA.Infrastructure.Localization;
 
 /// <summary>
 /// Dependency Class for GlobalDep to be overwritten: 
@@ -26,7 +26,7 @@ public class MIDHBTR_InputOutputSlot2Data1Value_3_GlobalDep : AttributeDependenc
         calcInfo.CheckArgument(arg);
         // The enumeration is read through its U16 base type, so the case labels below are compared
         // against the raw stored number, not a list item.
-        var p_ValueRaw = ((CoDIA.Extension.Frameworks.DataObjects.U16DataObject)arg).Value;
+        var p_ValueRaw = ((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)arg).Value;
 
         // Fill UNIT with value based on Input/output slot:
         switch(p_ValueRaw)

@@ -1,24 +1,24 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     using System;
-    using CoDIA.BasicDataTypes;
-    using CoDIA.BasicDataTypes.StructuredDataTypes;
-    using CoDIA.Extension.EDDDataTypes;
-	using CoDIA.Extension.EDDDataTypes.Attributes;
-    using CoDIA.Extension.EDDDataTypes.List;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.Frameworks.DataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Extensions;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Modules;
-    using CoDIA.Extension.Interfaces;
-    using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-    using CoDIA.Infrastructure;
-    using CoDIA.Infrastructure.Localization;
-    using CoDIA.Interfaces;
-    using CoDIA.Services;
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.BasicDataTypes.StructuredDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes;
+	using global::CoDIA.Extension.EDDDataTypes.Attributes;
+    using global::CoDIA.Extension.EDDDataTypes.List;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Extensions;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Modules;
+    using global::CoDIA.Extension.Interfaces;
+    using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+    using global::CoDIA.Infrastructure;
+    using global::CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Interfaces;
+    using global::CoDIA.Services;
     
     /// <summary>
     /// Supplies which flow direction the totalizer counts.

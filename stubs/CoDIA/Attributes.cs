@@ -1,0 +1,298 @@
+// Stand-in for the device-integration framework: the attributes a data object is built from.
+using System;
+using System.Globalization;
+using CoDIA.Extension.EDDDataTypes.List;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Infrastructure.Localization;
+
+namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
+{
+    public abstract class TextAttributeBase : DataObjectDecoratorAttributeBase
+    {
+        protected TextAttributeBase(string resourceFile, string key, string id, string text, string description, params object[] arguments)
+        {
+            Text = new LocalizedString(resourceFile, key, id, text, description, arguments);
+        }
+
+        public LocalizedString Text { get; }
+    }
+
+    public class ConstantLabelAttribute : TextAttributeBase
+    {
+        public ConstantLabelAttribute(string resourceFile, string key, string id, string text, string description) : base(resourceFile, key, id, text, description) { }
+    }
+
+    public class DynamicLabelAttribute : TextAttributeBase
+    {
+        public DynamicLabelAttribute(string resourceFile, string key, string id, string text, string description, object[] arguments) : base(resourceFile, key, id, text, description, arguments) { }
+    }
+
+    public class ConstantHelpAttribute : TextAttributeBase
+    {
+        public ConstantHelpAttribute(string resourceFile, string key, string id, string text, string description) : base(resourceFile, key, id, text, description) { }
+    }
+
+    public class ConstantUnitAttribute : TextAttributeBase
+    {
+        public ConstantUnitAttribute(string resourceFile, string key, string id, string text, string description) : base(resourceFile, key, id, text, description) { }
+    }
+
+    public class DynamicUnitAttribute : TextAttributeBase
+    {
+        public DynamicUnitAttribute(string resourceFile, string key, string id, string text, string description) : base(resourceFile, key, id, text, description) { }
+    }
+
+    public class ConstantHelpLinkAttribute : DataObjectDecoratorAttributeBase
+    {
+        public ConstantHelpLinkAttribute(string link) { Link = link; }
+        public string Link { get; }
+    }
+
+    public abstract class DefaultAttributeBase : DataObjectDecoratorAttributeBase
+    {
+        protected DefaultAttributeBase(object value) { Value = value; }
+        public object Value { get; }
+    }
+
+    public class ConstantU8DefaultAttribute : DefaultAttributeBase { public ConstantU8DefaultAttribute(byte value) : base(value) { } }
+    public class ConstantU16DefaultAttribute : DefaultAttributeBase { public ConstantU16DefaultAttribute(ushort value) : base(value) { } }
+    public class ConstantU32DefaultAttribute : DefaultAttributeBase { public ConstantU32DefaultAttribute(uint value) : base(value) { } }
+    public class ConstantU64DefaultAttribute : DefaultAttributeBase { public ConstantU64DefaultAttribute(ulong value) : base(value) { } }
+    public class ConstantI32DefaultAttribute : DefaultAttributeBase { public ConstantI32DefaultAttribute(int value) : base(value) { } }
+    public class ConstantFloatDefaultAttribute : DefaultAttributeBase { public ConstantFloatDefaultAttribute(float value) : base(value) { } }
+    public class DynamicFloatDefaultAttribute : DefaultAttributeBase { public DynamicFloatDefaultAttribute(float value) : base(value) { } }
+
+    public class ConstantStringDefaultAttribute : DefaultAttributeBase
+    {
+        public ConstantStringDefaultAttribute(string value) : base(value) { }
+        public ConstantStringDefaultAttribute(byte[] value) : base(value) { }
+    }
+
+    public class NoConstraintsAttribute : DataObjectDecoratorAttributeBase { }
+
+    /// <summary>The data object is not kept in a dataset; it lives on the device only.</summary>
+    public class NotPersistentAttribute : DataObjectDecoratorAttributeBase { }
+
+    public class NotPrintableAttribute : DataObjectDecoratorAttributeBase { }
+
+    public class ConstantStringValidationRegexAttribute : DataObjectDecoratorAttributeBase
+    {
+        public ConstantStringValidationRegexAttribute(string regex) { Regex = regex; }
+        public string Regex { get; }
+    }
+}
+
+namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes
+{
+    public abstract class RangeAttributeBase : DataObjectDecoratorAttributeBase
+    {
+        protected RangeAttributeBase(object min, object max)
+        {
+            Min = Convert.ToDouble(min, CultureInfo.InvariantCulture);
+            Max = Convert.ToDouble(max, CultureInfo.InvariantCulture);
+        }
+
+        public double Min { get; }
+        public double Max { get; }
+    }
+
+    public class ConstantRangeAttribute : RangeAttributeBase
+    {
+        public ConstantRangeAttribute(object min, object max) : base(min, max) { }
+    }
+
+    /// <summary>A range that the dependency classes may change.</summary>
+    public class DynamicRangeAttribute : RangeAttributeBase
+    {
+        public DynamicRangeAttribute(object min, object max) : base(min, max) { }
+        public DynamicRangeAttribute(System.Type type, object min, object max) : base(min, max) { }
+    }
+}
+
+namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
+{
+    /// <summary>The rule a written value must pass.</summary>
+    public class ConstraintAttribute : DataObjectDecoratorAttributeBase
+    {
+        public ConstraintAttribute() { }
+
+        public ConstraintAttribute(System.Type ruleType, params object[] arguments)
+        {
+            RuleType = ruleType;
+            Arguments = arguments;
+        }
+
+        public System.Type RuleType { get; }
+        public object[] Arguments { get; }
+    }
+
+    /// <summary>Names the dependency class of a data object and the paths of its arguments, in order.</summary>
+    public class DependencyAttribute : DataObjectDecoratorAttributeBase
+    {
+        public DependencyAttribute(System.Type dependencyType, params string[] arguments)
+        {
+            DependencyType = dependencyType;
+            Arguments = arguments;
+        }
+
+        public System.Type DependencyType { get; }
+        public string[] Arguments { get; }
+    }
+
+    /// <summary>The parameters the device changes when this one is written, read again after a write.</summary>
+    public class RefreshParametersAttribute : DataObjectDecoratorAttributeBase
+    {
+        public RefreshParametersAttribute(params string[] parameters) { Parameters = parameters; }
+        public string[] Parameters { get; }
+    }
+
+    /// <summary>Checks a value against a data object's rule; the reason it is refused, or null.</summary>
+    public abstract class ValidationRule
+    {
+        public abstract string Validate(ValueDataObject dataObject, object value, object[] arguments);
+    }
+}
+
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes
+{
+    public enum HARTCommandSet { UNIVERSALCOMMAND, COMMONPRACTICECOMMAND, DEVICESPECIFICCOMMAND }
+
+    /// <summary>The HART command (and index) the value is read and written with.</summary>
+    public class CommunicationConfigHARTAttribute : DataObjectDecoratorAttributeBase
+    {
+        public CommunicationConfigHARTAttribute(short command) { Command = command; }
+        public CommunicationConfigHARTAttribute(short command, byte index) : this(command) { Index = index; }
+        public CommunicationConfigHARTAttribute(short command, bool dynamic) : this(command) { IsDynamic = dynamic; }
+
+        public short Command { get; }
+        public byte Index { get; }
+        public bool IsDynamic { get; }
+    }
+}
+
+namespace CoDIA.Extension.Frameworks.EDDDataObjects
+{
+    public class DeviceReadableWritableAttribute : DataObjectDecoratorAttributeBase
+    {
+        public DeviceReadableWritableAttribute(bool readable, bool writable) { Readable = readable; Writable = writable; }
+        public DeviceReadableWritableAttribute(bool readable, bool writable, bool third) : this(readable, writable) { }
+
+        public bool Readable { get; }
+        public bool Writable { get; }
+    }
+}
+
+namespace CoDIA.Extension.EDDDataTypes
+{
+    public enum EnumMenuStyle
+    {
+        ROOT_MENU, SUB_MENU, SUBMENU, Submenu, Menu, WINDOW, Window, DATA, METHOD, PAGE, RECORD, SEQUENCE, VIEW, Wizard, Wizzard,
+        WizardStartPage, ADVANCED_COLLECTION, CATEGORY_WINDOW, Chapter, MenuStateChange, OPERATING, Refrence, Simple, System_Chapter, System_Root
+    }
+
+    public enum EnumMenuMethodAccess { NONE, None, READ, Read, READ_ONLY, READ_WRITE, Read_Write, View, ALL, Pushbutton, Alternate }
+}
+
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
+{
+    public static class UserLEVEL
+    {
+        public const int USERLEVEL_01_AVERAGE = 1;
+        public const int USERLEVEL_02_ALWAYS_HIDDEN_FOR_DD = 2;
+        public const int USERLEVEL_03_EXPERIENCED = 3;
+        public const int USERLEVEL_04_SIMULATION = 4;
+    }
+
+    public static class ValidityGroup
+    {
+        public const int User = 1;
+    }
+
+    public abstract class EnumeratedListAttributeBase : DataObjectDecoratorAttributeBase, IEDDEnumerationList
+    {
+        protected EnumeratedListAttributeBase(System.Type providerType) { ProviderType = providerType; }
+
+        public System.Type ProviderType { get; }
+
+        public EnumItemsList GetList()
+        {
+            object provider = Activator.CreateInstance(ProviderType);
+            if (provider is IEDDBitEnumerationListProvider bits) return bits.GetList();
+            return ((IEDDEnumerationListProvider)provider).GetList();
+        }
+    }
+
+    public class ConstantEDDEnumeratedListAttribute : EnumeratedListAttributeBase { public ConstantEDDEnumeratedListAttribute(System.Type providerType) : base(providerType) { } }
+    public class DynamicEDDEnumeratedListAttribute : EnumeratedListAttributeBase { public DynamicEDDEnumeratedListAttribute(System.Type providerType) : base(providerType) { } }
+    public class ConstantEDDBitEnumeratedListAttribute : EnumeratedListAttributeBase { public ConstantEDDBitEnumeratedListAttribute(System.Type providerType) : base(providerType) { } }
+    public class DynamicEDDBitEnumeratedListAttribute : EnumeratedListAttributeBase { public DynamicEDDBitEnumeratedListAttribute(System.Type providerType) : base(providerType) { } }
+
+    public class NotVisibleAttribute : DataObjectDecoratorAttributeBase { }
+
+    /// <summary>The user levels needed to read and to write the data object.</summary>
+    public class UserLevelAttribute : DataObjectDecoratorAttributeBase
+    {
+        public UserLevelAttribute(int readLevel) : this(readLevel, readLevel) { }
+        public UserLevelAttribute(int readLevel, int writeLevel) { ReadLevel = readLevel; WriteLevel = writeLevel; }
+
+        public int ReadLevel { get; }
+        public int WriteLevel { get; }
+    }
+
+    /// <summary>The data object is valid from this user level on, read from the path given.</summary>
+    public class UserLevelValidityAttribute : DataObjectDecoratorAttributeBase
+    {
+        public UserLevelValidityAttribute(int level) : this(level, null) { }
+        public UserLevelValidityAttribute(int level, string userLevelPath) { Level = level; UserLevelPath = userLevelPath; }
+
+        public int Level { get; }
+        public string UserLevelPath { get; }
+    }
+
+    public class DatasetAffinityAttribute : DataObjectDecoratorAttributeBase
+    {
+        public DatasetAffinityAttribute(int dataset, string selectorPath) { Dataset = dataset; SelectorPath = selectorPath; }
+
+        public int Dataset { get; }
+        public string SelectorPath { get; }
+    }
+
+    public class EDDStringSizeAttribute : DataObjectDecoratorAttributeBase
+    {
+        public EDDStringSizeAttribute(uint size) { Size = size; }
+        public uint Size { get; }
+    }
+
+    public class ConstantEDDEditDisplayFormatAttribute : DataObjectDecoratorAttributeBase
+    {
+        public ConstantEDDEditDisplayFormatAttribute(string format) { Format = format; }
+        public string Format { get; }
+    }
+
+    public class ConstantEDDMenuStyleAttribute : DataObjectDecoratorAttributeBase
+    {
+        public ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle style) { Style = style.ToString(); }
+        public ConstantEDDMenuStyleAttribute(string style) { Style = style; }
+        public string Style { get; }
+    }
+
+    public class ConstantEDDMenuAccessAttribute : DataObjectDecoratorAttributeBase
+    {
+        public ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess access) { Access = access; }
+        public CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess Access { get; }
+    }
+
+    /// <summary>The class that lists a menu's items.</summary>
+    public class ConstantEDDMenuValueListAttribute : DataObjectDecoratorAttributeBase
+    {
+        public ConstantEDDMenuValueListAttribute(System.Type listType) { ListType = listType; }
+        public System.Type ListType { get; }
+    }
+
+    public class ConstantEDDMenuEntryRootAttribute : DataObjectDecoratorAttributeBase { }
+}
+
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints
+{
+    public class EDDMenuConstraintAttribute : DataObjectDecoratorAttributeBase { }
+}

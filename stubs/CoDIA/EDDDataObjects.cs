@@ -1,0 +1,21 @@
+// Stand-in for the device-integration framework: the typed data objects of a device description.
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
+{
+    public class EDDFloatDataObject : ValueDataObject<float> { public EDDFloatDataObject(AttributesProvider attributes) : base(attributes) { } }
+    public class EDDI32DataObject : ValueDataObject<int> { public EDDI32DataObject(AttributesProvider attributes) : base(attributes) { } }
+    public class EDDU8DataObject : ValueDataObject<byte> { public EDDU8DataObject(AttributesProvider attributes) : base(attributes) { } }
+    public class EDDU16DataObject : ValueDataObject<ushort> { public EDDU16DataObject(AttributesProvider attributes) : base(attributes) { } }
+    public class EDDU32DataObject : ValueDataObject<uint> { public EDDU32DataObject(AttributesProvider attributes) : base(attributes) { } }
+    public class EDDU64DataObject : ValueDataObject<ulong> { public EDDU64DataObject(AttributesProvider attributes) : base(attributes) { } }
+    public class EDDStringASCIIDataObject : ValueDataObject<string> { public EDDStringASCIIDataObject(AttributesProvider attributes) : base(attributes) { } }
+    public class EDDEnumerated8DataObject : EnumDataObject<byte> { public EDDEnumerated8DataObject(AttributesProvider attributes) : base(attributes) { } }
+    public class EDDEnumerated16DataObject : EnumDataObject<ushort> { public EDDEnumerated16DataObject(AttributesProvider attributes) : base(attributes) { } }
+    public class EDDEnumerated32DataObject : EnumDataObject<uint> { public EDDEnumerated32DataObject(AttributesProvider attributes) : base(attributes) { } }
+    public class EDDBitEnumerated16DataObject : BitEnumDataObject<ushort> { public EDDBitEnumerated16DataObject(AttributesProvider attributes) : base(attributes) { } }
+    public class EDDBitEnumerated32DataObject : BitEnumDataObject<uint> { public EDDBitEnumerated32DataObject(AttributesProvider attributes) : base(attributes) { } }
+
+    /// <summary>A menu: its items come from the class its value list attribute names.</summary>
+    public class EDDMenuDataObject : DataObjectBase { public EDDMenuDataObject(AttributesProvider attributes) : base(attributes) { } }
+}
