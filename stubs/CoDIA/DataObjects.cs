@@ -67,14 +67,33 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
     }
 
     /// <summary>A data object with a typed value, default, unit, range and rule.</summary>
-    public abstract class ValueDataObject : DataObjectBase
+    public abstract class ValueDataObject : DataObjectBase, IEnumerationDataObject
     {
         protected ValueDataObject(AttributesProvider attributes) : base(attributes)
         {
             Unit = Attr<ConstantUnitAttribute>()?.Text ?? Attr<DynamicUnitAttribute>()?.Text;
             RangeAttributeBase range = Attr<RangeAttributeBase>();
             if (range != null) { MinValue = range.Min; MaxValue = range.Max; }
+            EnumeratedListAttributeBase list = Attr<EnumeratedListAttributeBase>();
+            Items = list == null ? null : list.GetList();
+            IsBitEnumeration = Items is BitEnumItemsList;
         }
+
+        private readonly HashSet<int> _invalidItems = new HashSet<int>();
+
+        /// <summary>The enumeration list of an enumerated data object, or null.</summary>
+        public EnumItemsList Items { get; }
+        public bool IsBitEnumeration { get; }
+
+        public EnumListItem GetCurrentItem() { return Items?.ByValue(System.Convert.ToUInt32(BoxedValue)) as EnumListItem; }
+
+        /// <summary>Sets whether the item at this position of the list may be selected.</summary>
+        public void SetItemValidity(int position, bool valid)
+        {
+            if (valid) _invalidItems.Remove(position); else _invalidItems.Add(position);
+        }
+
+        public bool IsItemValid(IEnumListItem item) { return !_invalidItems.Contains(item.Position); }
 
         public LocalizedString Unit { get; set; }
         public double? MinValue { get; set; }
@@ -98,7 +117,13 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 
         public virtual string Format(object value)
         {
-            return Convert.ToString(value, CultureInfo.InvariantCulture);
+            string text = Convert.ToString(value, CultureInfo.InvariantCulture);
+            if (Items == null) return text;
+            uint code = System.Convert.ToUInt32(value);
+            if (IsBitEnumeration)
+                return "0x" + code.ToString("X") + " (" + string.Join(", ", Items.Where(i => i.Value != 0 && (code & i.Value) == i.Value).Select(i => i.Description.Text)) + ")";
+            IEnumListItem item = Items.ByValue(code);
+            return text + (item == null ? "" : " (" + item.Description + ")");
         }
 
         /// <summary>
@@ -132,7 +157,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 
         internal override string State()
         {
-            return base.State() + "|" + Format(BoxedValue) + "|" + (Unit?.Text) + "|" + MinValue + "|" + MaxValue;
+            return base.State() + "|" + Format(BoxedValue) + "|" + (Unit?.Text) + "|" + MinValue + "|" + MaxValue + "|" + string.Join(",", _invalidItems.OrderBy(i => i));
         }
     }
 
@@ -198,48 +223,13 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         EnumItemsList Items { get; }
         bool IsItemValid(IEnumListItem item);
     }
+}
 
-    public abstract class EnumDataObject<T> : ValueDataObject<T>, IEnumerationDataObject where T : struct
-    {
-        private readonly HashSet<int> _invalid = new HashSet<int>();
+namespace CoDIA.Extension.Frameworks.DataObjects
+{
+    using CoDIA.Extension.Frameworks.DataObjects.Framework;
 
-        protected EnumDataObject(AttributesProvider attributes) : base(attributes)
-        {
-            EnumeratedListAttributeBase list = Attr<EnumeratedListAttributeBase>();
-            Items = list == null ? new EnumItemsList() : list.GetList();
-        }
-
-        public EnumItemsList Items { get; }
-
-        public EnumListItem GetCurrentItem() { return Items.ByValue(System.Convert.ToUInt32(Value)) as EnumListItem; }
-
-        /// <summary>Sets whether the item at this position of the list may be selected.</summary>
-        public void SetItemValidity(int position, bool valid)
-        {
-            if (valid) _invalid.Remove(position); else _invalid.Add(position);
-        }
-
-        public bool IsItemValid(IEnumListItem item) { return !_invalid.Contains(item.Position); }
-
-        public override string Format(object value)
-        {
-            IEnumListItem item = Items.ByValue(System.Convert.ToUInt32(value));
-            return base.Format(value) + (item == null ? "" : " (" + item.Description + ")");
-        }
-
-        internal override string State() { return base.State() + "|" + string.Join(",", _invalid.OrderBy(i => i)); }
-    }
-
-    /// <summary>A bit enumeration: the value is a combination of the items' bits.</summary>
-    public abstract class BitEnumDataObject<T> : EnumDataObject<T> where T : struct
-    {
-        protected BitEnumDataObject(AttributesProvider attributes) : base(attributes) { }
-
-        public override string Format(object value)
-        {
-            uint bits = System.Convert.ToUInt32(value);
-            IEnumerable<string> set = Items.Where(i => i.Value != 0 && (bits & i.Value) == i.Value).Select(i => i.Description.Text);
-            return "0x" + bits.ToString("X") + " (" + string.Join(", ", set) + ")";
-        }
-    }
+    public class U8DataObject : ValueDataObject<byte> { public U8DataObject(AttributesProvider attributes) : base(attributes) { } }
+    public class U16DataObject : ValueDataObject<ushort> { public U16DataObject(AttributesProvider attributes) : base(attributes) { } }
+    public class U32DataObject : ValueDataObject<uint> { public U32DataObject(AttributesProvider attributes) : base(attributes) { } }
 }

@@ -1,4 +1,5 @@
 // Stand-in for the device-integration framework: the typed data objects of a device description.
+using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
@@ -10,11 +11,11 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     public class EDDU32DataObject : ValueDataObject<uint> { public EDDU32DataObject(AttributesProvider attributes) : base(attributes) { } }
     public class EDDU64DataObject : ValueDataObject<ulong> { public EDDU64DataObject(AttributesProvider attributes) : base(attributes) { } }
     public class EDDStringASCIIDataObject : ValueDataObject<string> { public EDDStringASCIIDataObject(AttributesProvider attributes) : base(attributes) { } }
-    public class EDDEnumerated8DataObject : EnumDataObject<byte> { public EDDEnumerated8DataObject(AttributesProvider attributes) : base(attributes) { } }
-    public class EDDEnumerated16DataObject : EnumDataObject<ushort> { public EDDEnumerated16DataObject(AttributesProvider attributes) : base(attributes) { } }
-    public class EDDEnumerated32DataObject : EnumDataObject<uint> { public EDDEnumerated32DataObject(AttributesProvider attributes) : base(attributes) { } }
-    public class EDDBitEnumerated16DataObject : BitEnumDataObject<ushort> { public EDDBitEnumerated16DataObject(AttributesProvider attributes) : base(attributes) { } }
-    public class EDDBitEnumerated32DataObject : BitEnumDataObject<uint> { public EDDBitEnumerated32DataObject(AttributesProvider attributes) : base(attributes) { } }
+    public class EDDEnumerated8DataObject : U8DataObject { public EDDEnumerated8DataObject(AttributesProvider attributes) : base(attributes) { } }
+    public class EDDEnumerated16DataObject : U16DataObject { public EDDEnumerated16DataObject(AttributesProvider attributes) : base(attributes) { } }
+    public class EDDEnumerated32DataObject : U32DataObject { public EDDEnumerated32DataObject(AttributesProvider attributes) : base(attributes) { } }
+    public class EDDBitEnumerated16DataObject : U16DataObject { public EDDBitEnumerated16DataObject(AttributesProvider attributes) : base(attributes) { } }
+    public class EDDBitEnumerated32DataObject : U32DataObject { public EDDBitEnumerated32DataObject(AttributesProvider attributes) : base(attributes) { } }
 
     /// <summary>A menu: its items come from the class its value list attribute names.</summary>
     public class EDDMenuDataObject : DataObjectBase { public EDDMenuDataObject(AttributesProvider attributes) : base(attributes) { } }
