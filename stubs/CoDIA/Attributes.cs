@@ -139,6 +139,22 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         public string[] Arguments { get; }
     }
 
+    /// <summary>
+    /// Names the class the host runs when the user starts this GUI item, and the paths of its
+    /// arguments; the class is an <see cref="AttributeDependency"/> that runs only then.
+    /// </summary>
+    public class MethodDependencyAttribute : DataObjectDecoratorAttributeBase
+    {
+        public MethodDependencyAttribute(System.Type methodType, params string[] arguments)
+        {
+            MethodType = methodType;
+            Arguments = arguments;
+        }
+
+        public System.Type MethodType { get; }
+        public string[] Arguments { get; }
+    }
+
     /// <summary>The parameters the device changes when this one is written, read again after a write.</summary>
     public class RefreshParametersAttribute : DataObjectDecoratorAttributeBase
     {

@@ -96,10 +96,26 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             return current;
         }
 
-        public AttributeDependency Add(DataObjectBase obj, System.Type type, string[] arguments)
+        /// <summary>Runs the method of a GUI item, as when the user starts it; false when it has none.</summary>
+        public bool RunMethod(DataObjectBase item)
+        {
+            MethodDependencyAttribute method = item.Attr<MethodDependencyAttribute>();
+            if (method == null) return false;
+            Calculate(Create(item, method.MethodType, method.Arguments));
+            Run();
+            return true;
+        }
+
+        private AttributeDependency Create(DataObjectBase obj, System.Type type, string[] arguments)
         {
             AttributeDependency dependency = (AttributeDependency)Activator.CreateInstance(type);
             dependency.Bind(obj, (arguments ?? new string[0]).Select(a => Resolve(obj, a)).ToArray());
+            return dependency;
+        }
+
+        public AttributeDependency Add(DataObjectBase obj, System.Type type, string[] arguments)
+        {
+            AttributeDependency dependency = Create(obj, type, arguments);
             _dependencies.Add(dependency);
             foreach (DataObjectBase argument in dependency.Arguments.Where(a => a != null).Distinct())
             {
