@@ -135,6 +135,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             Arguments = arguments;
         }
 
+        public DependencyAttribute(System.Type dependencyType, Placeholder placeholder, params string[] arguments) : this(dependencyType, arguments) { }
+
         public System.Type DependencyType { get; }
         public string[] Arguments { get; }
     }

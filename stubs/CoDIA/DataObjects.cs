@@ -17,6 +17,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 {
     public abstract class DataObjectDecoratorAttributeBase : Attribute { }
 
+    /// <summary>A generator's slot number that some attributes carry; it changes nothing here.</summary>
+    public enum Placeholder { }
+
     public class DataObjectBase
     {
         public delegate DataObjectDecoratorAttributeBase[] AttributesProvider();

@@ -117,7 +117,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         {
             AttributeDependency dependency = Create(obj, type, arguments);
             _dependencies.Add(dependency);
-            foreach (DataObjectBase argument in dependency.Arguments.Where(a => a != null).Distinct())
+            foreach (DataObjectBase argument in dependency.Arguments.Where(a => a != null).Append(obj).Distinct())
             {
                 if (!_readers.TryGetValue(argument, out List<AttributeDependency> readers)) _readers[argument] = readers = new List<AttributeDependency>();
                 readers.Add(dependency);
@@ -125,7 +125,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             return dependency;
         }
 
-        /// <summary>Runs the dependency classes that read this data object.</summary>
+        /// <summary>Runs the dependency classes that read this data object, and its own.</summary>
         public void Changed(DataObjectBase obj)
         {
             _states[obj] = obj.State();
