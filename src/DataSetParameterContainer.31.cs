@@ -4,45 +4,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
         
-        /// <summary>
-        /// Holds the value: Dev_ProductLineIdentifier_1 (Abbr.)</summary>
-        /// <remarks>For details of this variable, please see the EDD documentation.</remarks>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Dev_ProductLineIdentifier_1;
 
-        /// <summary>
-        /// Holds the value: MID_ConductivityEnable_1 (MID_ConductivityEnable_1)</summary>
-        /// <remarks>For details of this variable, please see the EDD documentation.</remarks>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_ConductivityEnable_1;
 
-        /// <summary>
-        /// Holds the value: MID_ConductivityAvailable_1 (MID_ConductivityAvailable_1)</summary>
-        /// <remarks>For details of this variable, please see the EDD documentation.</remarks>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_ConductivityAvailable_1;
 
         /// <summary>
         /// Holds the value: MID_EPDElectrodeAvailable_1 (Abbr.)</summary>
         /// <remarks>For details of this variable, please see the EDD documentation.</remarks>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_EPDElectrodeAvailable_1;
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_EPDElectrodeAvailable_1 = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(MID_EPDElectrodeAvailable_1_Attrs);
 
-        /// <summary>
-        /// Holds the value: STD_SWOptionEnabledOverview_1 (STD_SWOptionEnabledOverview_1)</summary>
-        /// <remarks>For details of this variable, please see the EDD documentation.</remarks>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
 
-        /// <summary>
-        /// Holds the value: STD_LockingState_1 (Abbr.)</summary>
-        /// <remarks>For details of this variable, please see the EDD documentation.</remarks>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        /// <summary>
-        /// Holds the value: SU_Conductivity_1 (SU_Conductivity_1)</summary>
-        /// <remarks>For details of this variable, please see the EDD documentation.</remarks>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Conductivity_1;
 
-        /// <summary>
-        /// Holds the value: SU_VolumeFlow_1 (SU_VolumeFlow_1)</summary>
-        /// <remarks>For details of this variable, please see the EDD documentation.</remarks>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_VolumeFlow_1;
 
         /// <summary>
         /// Last measured impedance of electrode E2, shown with no decimals and read from HART

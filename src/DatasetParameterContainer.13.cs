@@ -25,15 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 public partial class DatasetParameterContainer : DataObjectContainerBase
 {
     /// <summary>
-    /// These fields are referenced by name, as string literals, in DependencyAttribute entries
-    /// below. A rename that only the compiler sees would leave those strings pointing at nothing.
-    /// </summary>
-    public EDDEnumerated16DataObject Dev_ProductLineIdentifier_1;
-    public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Type_1;
-    public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Type_1;
-    public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
-    public EDDEnumerated16DataObject SU_Conductivity_1;
-    /// <summary>
     /// Slot 2 limit whose default and unit follow the slot 2 type through its dependency class.
     /// Unlike the slot 1 limit, this value has no NotPersistentAttribute, so it is persisted.
     /// </summary>

@@ -18,22 +18,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		/// <summary>
-		/// The fields below are named by string in the DependencyAttribute arrays further down. A
-		/// rename here must be repeated in those strings, because the compiler does not check them.
-		/// </summary>
-		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Type_1;
-		/// <summary>
-		/// Slot 1 type is the dependency source for MIDHBTR_InputOutputSlot1Data1Value_1.
-		/// </summary>
-		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Type_1;
-		/// <summary>
 		/// These flags are the dependency source for MIDHBTR_ExternalDeviceInfo_1.
 		/// </summary>
-		public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_1;
-		/// <summary>
-		/// This is the dependency source for MIDHBTR_VolumeFlowActual_1.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_VolumeFlow_1;
+		public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_1 = new EDDBitEnumerated32DataObject(MIDHBTR_ExternVerificationFlags_1_Attrs);
 
 		/// <summary>
 		/// Each *Result entry pairs with an *Actual entry on a neighbouring HART command: 720/719,

@@ -13,14 +13,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// names this field by the exact string "MIDHBTR_InputOutputSlot2Type_1". Renaming the
         /// field without changing that string would leave the dependency pointing at nothing.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Type_1;
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Type_1 = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(MIDHBTR_InputOutputSlot2Type_1_Attrs);
 
         /// <summary>
         /// Slot 1 module type. MIDHBTR_InputOutputSlot1Data1MinLimit_1_Attrs refers to this field
         /// by the literal string "MIDHBTR_InputOutputSlot1Type_1". The field name and that string
         /// must be kept identical.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Type_1;
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Type_1 = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(MIDHBTR_InputOutputSlot1Type_1_Attrs);
 
         /// <summary>
         /// Attributes for the shot time symmetry result, an enumerated 16-bit value. Each call

@@ -25,14 +25,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// MIDHBTR_InputOutputSlot1Data2MinLimit_2. Keep the field name and that string literal in
         /// step.
         /// </summary>
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Type_2;
+        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Type_2 = new EDDEnumerated16DataObject(MIDHBTR_InputOutputSlot1Type_2_Attrs);
         
         /// <summary>
         /// Referenced by name from the dependency attribute of
         /// MIDHBTR_ElectronicTemperatureActual_2. Keep the field name and that string literal in
         /// step.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
+        public EDDEnumerated16DataObject SU_Temperature_1 = new EDDEnumerated16DataObject(SU_Temperature_1_Attrs);
         
         /// <summary>
         /// Each *_Attrs method builds a fresh array on every call, so callers cannot share or

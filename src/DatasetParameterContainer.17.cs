@@ -2,34 +2,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {	
 		/// <summary>
-		/// This field is named as a string in the conductivity verification dependency list. Keep
-		/// its name and that string identical.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Dev_ProductLineIdentifier_1;
-		/// <summary>
 		/// This field is named as a string in the dependency lists of the slot 2 I/O values,
 		/// Slot2Data1Value and Slot2Data2MinLimit. A rename must be copied into each of those
 		/// string arrays.
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Type_2;
-		/// <summary>
-		/// This field is named as a string in the dependency lists of the slot 1 I/O values,
-		/// Slot1Data1Value and Slot1Data2MaxLimit. A rename must be copied into each of those
-		/// string arrays.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Type_2;
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Type_2 = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(MIDHBTR_InputOutputSlot2Type_2_Attrs);
 		/// <summary>
 		/// This field is named as a string in the conductivity verification dependency list. Keep
 		/// its name and that string identical.
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_ConductivityAvailable_1;
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_ConductivityAvailable_1 = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(MID_ConductivityAvailable_1_Attrs);
 		/// <summary>
 		/// This field is referenced by name, as the string "SU_Conductivity_1", in the dependency
 		/// list of the conductivity verification value. That string is not checked at compile time,
 		/// so renaming the field without changing the string breaks the link without any build
 		/// error.
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Conductivity_1;
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Conductivity_1 = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(SU_Conductivity_1_Attrs);
 
 		/// <summary>
 		/// Only this parameter carries NotVisibleAttribute, so it stays off the display even though

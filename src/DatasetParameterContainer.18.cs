@@ -6,24 +6,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
    public partial class DatasetParameterContainer : DataObjectContainerBase
    {
       #region Add fields for properties here to allow easier target node implementation
-      /// <summary>
-      /// Referenced by name from the DependencyAttribute string arrays on both I/O slot 2 max-limit
-      /// parameters. Renaming this field means updating those strings as well, because the names
-      /// are plain text and are not checked when the code is compiled.
-      /// </summary>
-      public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Type_2;
 
       /// <summary>
       /// Referenced by name as the dependency source of MIDHBTR_ExternalDeviceInfo_2. The field
       /// name and the string "MIDHBTR_ExternVerificationFlags_2" must stay identical.
       /// </summary>
-      public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_2;
+      public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_2 = new EDDBitEnumerated32DataObject(MIDHBTR_ExternVerificationFlags_2_Attrs);
 
       /// <summary>
       /// Referenced by name as the dependency source of MIDHBTR_VolumeFlowActual_2. Keep the field
       /// name and the string "SU_VolumeFlow_1" identical.
       /// </summary>
-      public EDDEnumerated16DataObject SU_VolumeFlow_1;
+      public EDDEnumerated16DataObject SU_VolumeFlow_1 = new EDDEnumerated16DataObject(SU_VolumeFlow_1_Attrs);
 
       #endregion
 

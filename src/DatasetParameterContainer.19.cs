@@ -8,12 +8,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public partial class DatasetParameterContainer : DataObjectContainerBase
 		{
-			/// <summary>
-			/// Slot 1 type value. The dependency on the slot 1 minimum limit names this field by
-			/// the string "MIDHBTR_InputOutputSlot1Type_2", so renaming the field without changing
-			/// that string breaks the link.
-			/// </summary>
-			public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Type_2;
 			#region MIDHBTR_CoilResistanceActual_2_Attrs
 
 			/// <summary>

@@ -39,15 +39,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// The dependencies of the slot 1 and slot 2 data parameters name these two fields as
 		/// strings, so renaming a field breaks those dependencies without a compile error.
 		/// </summary>
-		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Type_3;
+		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Type_3 = new EDDEnumerated16DataObject(MIDHBTR_InputOutputSlot2Type_3_Attrs);
 
-		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Type_3;
 
-		/// <summary>
-		/// Sensor electronics temperature names this field as its dependency source, so its name
-		/// must stay in step with that string.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Temperature_1;
 
 		#region I/O module test
 

@@ -18,17 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       /// name in the Dependency attribute string arrays, so a rename must also update those
       /// strings.
       /// </summary>
-      public EDDEnumerated16DataObject Dev_ProductLineIdentifier_1;
-      /// <summary>
-      /// These are the module types that choose the units of the slot 1 and slot 2 test values.
-      /// </summary>
-      public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Type_3;
-      public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Type_3;
-      /// <summary>
-      /// This field and SU_Conductivity_1 together gate the conductivity verification value.
-      /// </summary>
-      public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
-      public EDDEnumerated16DataObject SU_Conductivity_1;
+      public EDDEnumerated16DataObject Dev_ProductLineIdentifier_1 = new EDDEnumerated16DataObject(Dev_ProductLineIdentifier_1_Attrs);
 
       /// <summary>
       /// Unit and default are dynamic, supplied by the dependency class according to the slot 1
@@ -45,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       [Dependency(typeof(MIDHBTR_InputOutputSlot1Data2Value_3_GlobalDep), new string[] { "MIDHBTR_InputOutputSlot1Type_3" })]
       [ConstantLabel("DeviceModelResources", "OutputXValueX_1_2", "2224307c-7650-0f1a-c00b-dbde9aa004ed", "Output 1 value 2", "no description available")]
       [UserLevelValidity(1)]
-      Attribute<float> MIDHBTR_InputOutputSlot1Data2Value_3;
+      public EDDFloatDataObject MIDHBTR_InputOutputSlot1Data2Value_3 = new EDDFloatDataObject(null);
 
       /// <summary>
       /// This value is persisted, unlike the slot 1 values that carry NotPersistent. Its unit
@@ -61,7 +51,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       [Dependency(typeof(MIDHBTR_InputOutputSlot2Data1MinLimit_3_GlobalDep), new string[] { "MIDHBTR_InputOutputSlot2Type_3" })]
       [ConstantLabel("DeviceModelResources", "IOModuleXTestY", "39313b84-681a-0f2e-3935-139c8679ddc6", "I/O module  test ", "no description available")]
       [UserLevelValidity(1)]
-      Attribute<float> MIDHBTR_InputOutputSlot2Data1MinLimit_3;
+      public EDDFloatDataObject MIDHBTR_InputOutputSlot2Data1MinLimit_3 = new EDDFloatDataObject(null);
 
       /// <summary>
       /// This is a verification result drawn from the VerificationResult_ENUM16 list. The EDD enum
@@ -76,7 +66,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       [Constraint(typeof (EDDEnumValidationRule))]
       [ConstantLabel("DeviceModelResources", "OffsetOfElectrodeSignalAmplifier", "9fdbd895-c526-fa29-4522-2416ee0a7542", "Offset of electrode measuring circuit", "no description available")]
       [UserLevelValidity(1)]
-      Attribute<ushort> MIDHBTR_OffsetToleranceResult_3;
+      public EDDEnumerated16DataObject MIDHBTR_OffsetToleranceResult_3 = new EDDEnumerated16DataObject(null);
 
       /// <summary>
       /// This actual offset pairs with the result on line 51. It has no unit attribute.
@@ -89,7 +79,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       [Constraint(typeof(FloatMinMaxRule), 1E-05f)]
       [ConstantLabel("DeviceModelResources", "MeasuringPointOffset", "31677110-5525-1a20-52c3-c0c3a4bce9df", "Measuring point offset", "no description available")]
       [UserLevelValidity(1)]
-      Attribute<float> MIDHBTR_OffsetToleranceActual_3;
+      public EDDFloatDataObject MIDHBTR_OffsetToleranceActual_3 = new EDDFloatDataObject(null);
 
       /// <summary>
       /// This uses a fixed volt unit, unlike the slot values, whose units depend on the module
@@ -103,7 +93,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       [Constraint(typeof(FloatMinMaxRule), 1E-05f)]
       [ConstantLabel("DeviceModelResources", "CurrentElectrodeXPotential_2", "c2a0d3f3-9179-2019-1517-f51f3cfe4f53", "Current potential electrode 2", "no description available")]
       [UserLevelValidity(1)]
-      Attribute<float> MIDHBTR_CurrentElectrode2Potential_3;
+      public EDDFloatDataObject MIDHBTR_CurrentElectrode2Potential_3 = new EDDFloatDataObject(null);
 
       /// <summary>
       /// This impedance is shown with two decimals in ohms.
@@ -116,7 +106,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       [Constraint(typeof(FloatMinMaxRule), 1E-05f)]
       [ConstantLabel("DeviceModelResources", "ElectrodeImpedanceXOnY_E1/E2_E1", "4a865ac6-8a9b-4821-1cb9-02e4f63731f6", "E1/E2 electrode impedance on E1", "no description available")]
       [UserLevelValidity(1)]
-      Attribute<float> MIDHBTR_CableDefectE1E2OnE1Actual_3;
+      public EDDFloatDataObject MIDHBTR_CableDefectE1E2OnE1Actual_3 = new EDDFloatDataObject(null);
 
       /// <summary>
       /// This uses the same result enum and default as the other result fields. Unlike them, it is
@@ -130,7 +120,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       [Constraint(typeof (EDDEnumValidationRule))]
       [ConstantLabel("DeviceModelResources", "CoilCurrentStability", "0f537b80-c5e6-b3ab-d3c1-d4b4dda6c3c6", "Coil current stability", "no description available")]
       [UserLevelValidity(1)]
-      Attribute<ushort> MIDHBTR_CoilStableResult_3;
+      public EDDEnumerated16DataObject MIDHBTR_CoilStableResult_3 = new EDDEnumerated16DataObject(null);
 
       /// <summary>
       /// This supply voltage reading is shown with two decimals.
@@ -143,7 +133,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       [Constraint(typeof(FloatMinMaxRule), 1E-05f)]
       [ConstantLabel("DeviceModelResources", "SupplyVoltageX__7.8V", "81d7f822-f6cd-ad9e-9b9e-75989dbf7945", "Supply voltage -7.8V", "no description available")]
       [UserLevelValidity(1)]
-      Attribute<float> MIDHBTR_VN78Actual_3;
+      public EDDFloatDataObject MIDHBTR_VN78Actual_3 = new EDDFloatDataObject(null);
 
       /// <summary>
       /// The default is fourteen spaces, which fills the 14-character EDD size. The regex accepts 0
@@ -161,7 +151,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       [ConstantLabel("DeviceModelResources", "OperatingTimeCounter", "306dfe17-f8e1-8baa-e7bf-c39797c6ecde", "Operating time (counter)", "Betriebsstundenzähler")]
       [ConstantHelp("DeviceModelResources", "OperatingTime_TT", "ca071205-eab0-9ac9-e2ca-a78998629468", "Indicates how long the device has been in operation", "Betriebsstundenzähler")]
       [UserLevelValidity(1)]
-      Attribute<string> MIDHBTR_OperationHours_3;
+      public EDDStringASCIIDataObject MIDHBTR_OperationHours_3 = new EDDStringASCIIDataObject(null);
 
       /// <summary>
       /// Hidden and not persisted. Its unit and default come from the dependency class, driven by
@@ -180,7 +170,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       [Dependency(typeof(MIDHBTR_ConductivityActual_3_GlobalDep), new string[] { "SU_Conductivity_1", "MID_ConductivityAvailable_1", "Dev_ProductLineIdentifier_1" })]
       [ConstantLabel("DeviceModelResources", "ConductivityValueVerification", "f6713573-5d52-2425-60ed-264748305fc3", "Conductivity value verification ", "no description available")]
       [UserLevelValidity(1)]
-      Attribute<float> MIDHBTR_ConductivityActual_3;
+      public EDDFloatDataObject MIDHBTR_ConductivityActual_3 = new EDDFloatDataObject(null);
 
       /// <summary>
       /// This is the result enum that pairs with the deviation value on line 150.
@@ -194,7 +184,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       [Constraint(typeof (EDDEnumValidationRule))]
       [ConstantLabel("DeviceModelResources", "HoldVoltageSymmetry", "3959f206-f4dd-a2ad-e3ba-aae2c18bf2bd", "Hold voltage symmetry", "no description available")]
       [UserLevelValidity(1)]
-      Attribute<ushort> MIDHBTR_HoldLevelResult_3;
+      public EDDEnumerated16DataObject MIDHBTR_HoldLevelResult_3 = new EDDEnumerated16DataObject(null);
 
       /// <summary>
       /// This deviation value has no unit attribute, so it is shown without a unit.
@@ -207,7 +197,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       [Constraint(typeof(FloatMinMaxRule), 1E-05f)]
       [ConstantLabel("DeviceModelResources", "HoldVoltageSymmetryDeviation", "3959376b-6b47-f220-4e2a-0edac18bf2bd", "Hold voltage symmetry deviation", "Quotient aus Feld A und Feld B")]
       [UserLevelValidity(1)]
-      Attribute<float> MIDHBTR_HoldLevelActual_3;
+      public EDDFloatDataObject MIDHBTR_HoldLevelActual_3 = new EDDFloatDataObject(null);
 
       /// <summary>
       /// This is the companion supply voltage reading, in the same format as line 102.
@@ -220,7 +210,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       [Constraint(typeof(FloatMinMaxRule), 1E-05f)]
       [ConstantLabel("DeviceModelResources", "SupplyVoltageX_10.0V", "a3f61210-e8d6-9379-9963-8e95bb65691b", "Supply voltage 10.0V", "no description available")]
       [UserLevelValidity(1)]
-      Attribute<float> MIDHBTR_V10Actual_3;
+      public EDDFloatDataObject MIDHBTR_V10Actual_3 = new EDDFloatDataObject(null);
 
       /// <summary>
       /// The default "0" is a single character and passes the 0 to 22 character regex. The string
@@ -236,7 +226,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       [EDDStringSize(22)]
       [ConstantLabel("DeviceModelResources", "DateTimeFromDevice", "2f464d81-5a55-f01b-21ec-f330ceb2e1dd", "Date/time (from device)", "no description available")]
       [UserLevelValidity(1)]
-      Attribute<string> MIDHBTR_VerificationDateTimeString_3;
+      public EDDStringASCIIDataObject MIDHBTR_VerificationDateTimeString_3 = new EDDStringASCIIDataObject(null);
 
       /// <summary>
       /// This limit is driven by the slot 1 type, as is data 2 value on line 26.
@@ -252,7 +242,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       [Dependency(typeof(MIDHBTR_InputOutputSlot1Data2MaxLimit_3_GlobalDep), new string[] { "MIDHBTR_InputOutputSlot1Type_3"})]
       [ConstantLabel("DeviceModelResources", "IOModuleXTestY_1_2", "39323b7c-721a-0f2e-3935-13fbb6d810c6", "I/O module 1 test 2", "no description available")]
       [UserLevelValidity(1)]
-      Attribute<float> MIDHBTR_InputOutputSlot1Data2MaxLimit_3;
+      public EDDFloatDataObject MIDHBTR_InputOutputSlot1Data2MaxLimit_3 = new EDDFloatDataObject(null);
 
       /// <summary>
       /// Same layout as the slot 2 data 1 limit, driven by the same slot 2 type field.
@@ -267,6 +257,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       [Dependency(typeof(MIDHBTR_InputOutputSlot2Data2MinLimit_3_GlobalDep), new string[] { "MIDHBTR_InputOutputSlot2Type_3" })]
       [ConstantLabel("DeviceModelResources", "IOModuleXTestY", "39323b84-681a-0f2e-3935-139c8679ddc6", "I/O module  test ", "no description available")]
       [UserLevelValidity(1)]
-      Attribute<float> MIDHBTR_InputOutputSlot2Data2MinLimit_3;
+      public EDDFloatDataObject MIDHBTR_InputOutputSlot2Data2MinLimit_3 = new EDDFloatDataObject(null);
    }
 }

@@ -20,10 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// MIDH-BTR 
-        /// </summary>
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Type_3;
-        /// <summary>
         /// Output 2 value 1 is read with command 694 at byte offset 2. Its unit is dynamic and is
         /// recomputed by MIDHBTR_InputOutputSlot2Data1Value_3_GlobalDep whenever
         /// MIDHBTR_InputOutputSlot2Type_3 changes. The dependency names that field by string, so
@@ -49,10 +45,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
         
-        /// <summary>
-        /// MIDH-BTR 
-        /// </summary>
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Type_3;
         
         /// <summary>
         /// MIDH-BTR 
@@ -80,7 +72,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// MIDH-BTR 
         /// </summary>
-        public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_3;
+        public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_3 = new EDDBitEnumerated32DataObject(MIDHBTR_ExternVerificationFlags_3_Attrs);
         
         /// <summary>
         /// MIDH-BTR 
@@ -226,10 +218,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
         
-        /// <summary>
-        /// MIDH-BTR 
-        /// </summary>
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
         
         /// <summary>
         /// MIDH-BTR 

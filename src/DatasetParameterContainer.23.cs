@@ -12,11 +12,6 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase {
-		/// <summary>
-		/// The Slot 2 module type is referenced by name from the dependency declared on the Slot 2
-		/// data-2 limit. The field name must stay in step with that string.
-		/// </summary>
-		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Type_3;
 
 		/// <summary>
 		/// Verification result shared by several parameters. The default of 33161 must stay a valid

@@ -20,19 +20,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// the string "MIDHBTR_InputOutputSlot1Type_3". Renaming the field without updating that
         /// string breaks the link.
         /// </summary>
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Type_3;
+        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Type_3 = new EDDEnumerated16DataObject(MIDHBTR_InputOutputSlot1Type_3_Attrs);
 
         /// <summary>
         /// HBT_VerificationSensElectronicResult_1 and HBT_OperationHours_1 name this field as a
         /// dependency source by string. Renaming it silently detaches both.
         /// </summary>
-        public EDDEnumerated16DataObject HBT_VerificationOverallResult_1;
+        public EDDEnumerated16DataObject HBT_VerificationOverallResult_1 = new EDDEnumerated16DataObject(HBT_VerificationOverallResult_1_Attrs);
 
-        /// <summary>
-        /// All HBT_*Limit_1 parameters here name this field as a dependency source by string, so
-        /// its name must stay in step with those attributes.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>Attribute providing DataObjectDecorators for 'MIDHBTR_ShotControlCircuitActual_3'</summary>
         private static DataObjectDecoratorAttributeBase[] MIDHBTR_ShotControlCircuitActual_3_Attrs()

@@ -20,35 +20,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// These fields exist so the dependency and refresh lists can name them. Each name string
-        /// in the attribute arrays has to match one of these field names exactly.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        public EDDU32DataObject PulseFrequencyState_ActInstance;
-        public EDDEnumerated16DataObject Dev_ProductLineIdentifier_1;
-        public EDDEnumerated16DataObject MIDHBTR_VerificationOverallResult_1;
-        public EDDStringASCIIDataObject MIDHBTR_VerificationDateTimeString_1;
-        public EDDEnumerated16DataObject MIDHBTR_VerificationOverallResult_2;
-        public EDDStringASCIIDataObject MIDHBTR_VerificationDateTimeString_2;
-        public EDDEnumerated16DataObject MIDHBTR_VerificationOverallResult_3;
-        public EDDStringASCIIDataObject MIDHBTR_VerificationDateTimeString_3;
-        public EDDEnumerated16DataObject HBT_VerificationSensElectronicResult_1;
-        public EDDStringASCIIDataObject HBT_ExternalDeviceInfo_1;
-        public EDDU16DataObject HBT_VerificationCounter_1;
-        public EDDEnumerated16DataObject HBT_PerformVerification_1;
-        public EDDStringASCIIDataObject HBT_VerificationDateTimeString_1;
-        public EDDEnumerated16DataObject HBT_VerificationStatus_1;
-        public EDDEnumerated16DataObject HBT_VerificationSystemCondResult_1;
-        public EDDEnumerated16DataObject HBT_VerificationMode_1;
-        public EDDEnumerated16DataObject HBT_VerificationOverallResult_1;
-        public EDDEnumerated16DataObject HBT_VerificationSensorResult_1;
-        public EDDEnumerated16DataObject HBT_VerificationInputOutputResult_1;
-        public EDDEnumerated16DataObject PFS_PulseInputSelector_1;
-        public EDDEnumerated16DataObject PFS_OperatingMode_1;
-        public EDDEnumerated16DataObject PFS_FrequencyInputSelector_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
+        public EDDEnumerated16DataObject MIDHBTR_VerificationOverallResult_1 = new EDDEnumerated16DataObject(MIDHBTR_VerificationOverallResult_1_Attrs);
+        public EDDStringASCIIDataObject MIDHBTR_VerificationDateTimeString_1 = new EDDStringASCIIDataObject(MIDHBTR_VerificationDateTimeString_1_Attrs);
+        public EDDEnumerated16DataObject MIDHBTR_VerificationOverallResult_2 = new EDDEnumerated16DataObject(MIDHBTR_VerificationOverallResult_2_Attrs);
+        public EDDStringASCIIDataObject MIDHBTR_VerificationDateTimeString_2 = new EDDStringASCIIDataObject(MIDHBTR_VerificationDateTimeString_2_Attrs);
+        public EDDEnumerated16DataObject MIDHBTR_VerificationOverallResult_3 = new EDDEnumerated16DataObject(MIDHBTR_VerificationOverallResult_3_Attrs);
+        public EDDEnumerated16DataObject HBT_VerificationSensElectronicResult_1 = new EDDEnumerated16DataObject(HBT_VerificationSensElectronicResult_1_Attrs);
+        public EDDStringASCIIDataObject HBT_ExternalDeviceInfo_1 = new EDDStringASCIIDataObject(HBT_ExternalDeviceInfo_1_Attrs);
+        public EDDU16DataObject HBT_VerificationCounter_1 = new EDDU16DataObject(HBT_VerificationCounter_1_Attrs);
+        public EDDStringASCIIDataObject HBT_VerificationDateTimeString_1 = new EDDStringASCIIDataObject(HBT_VerificationDateTimeString_1_Attrs);
+        public EDDEnumerated16DataObject HBT_VerificationStatus_1 = new EDDEnumerated16DataObject(HBT_VerificationStatus_1_Attrs);
+        public EDDEnumerated16DataObject HBT_VerificationSystemCondResult_1 = new EDDEnumerated16DataObject(HBT_VerificationSystemCondResult_1_Attrs);
+        public EDDEnumerated16DataObject HBT_VerificationMode_1 = new EDDEnumerated16DataObject(HBT_VerificationMode_1_Attrs);
+        public EDDEnumerated16DataObject HBT_VerificationSensorResult_1 = new EDDEnumerated16DataObject(HBT_VerificationSensorResult_1_Attrs);
+        public EDDEnumerated16DataObject HBT_VerificationInputOutputResult_1 = new EDDEnumerated16DataObject(HBT_VerificationInputOutputResult_1_Attrs);
+        public EDDEnumerated16DataObject PFS_PulseInputSelector_1 = new EDDEnumerated16DataObject(PFS_PulseInputSelector_1_Attrs);
+        public EDDEnumerated16DataObject PFS_OperatingMode_1 = new EDDEnumerated16DataObject(PFS_OperatingMode_1_Attrs);
+        public EDDEnumerated16DataObject PFS_FrequencyInputSelector_1 = new EDDEnumerated16DataObject(PFS_FrequencyInputSelector_1_Attrs);
 
         /// <summary>
         /// The limit attribute builders below all share one pattern: a HART address, a float

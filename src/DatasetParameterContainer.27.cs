@@ -15,30 +15,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         
-        /// <summary>
-        /// The dependency class of HBT_MonitoringCoilRiseTime_1 reads this field by its name
-        /// string.
-        /// </summary>
-        public EDDEnumerated16DataObject Dev_ProductLineIdentifier_1;
 
-        /// <summary>
-        /// The two test-group results depend on this field through their DependencyAttribute name
-        /// lists.
-        /// </summary>
-        public EDDEnumerated16DataObject HBT_VerificationOverallResult_1;
 
         /// <summary>
         /// Any name in a DependencyAttribute string array must match one of these four field names
         /// exactly. The strings are not checked at compile time, so renaming a field here silently
         /// detaches every dependency that lists it.
         /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
+        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1 = new EDDBitEnumerated32DataObject(STD_SWOptionActiveOverview_1_Attrs);
 
-        /// <summary>
-        /// Every writable limit and MID_PowerLineSyncMode_1 names this field as its dependency, so
-        /// a change in locking state re-evaluates all of them.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// This parameter alone depends on the product line and the active software options rather

@@ -14,21 +14,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         
-        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
         
-        public EDDEnumerated16DataObject MID_CoatingMode_1;
+        public EDDEnumerated16DataObject MID_CoatingMode_1 = new EDDEnumerated16DataObject(MID_CoatingMode_1_Attrs);
         
-        public EDDEnumerated16DataObject MID_SystemFilterMode_1;
+        public EDDEnumerated16DataObject MID_SystemFilterMode_1 = new EDDEnumerated16DataObject(MID_SystemFilterMode_1_Attrs);
         
-        public EDDEnumerated16DataObject MID_ConductivityEnable_1;
         
-        public EDDEnumerated16DataObject MID_EPDElectrodeAvailable_1;
         
-        public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        public EDDEnumerated16DataObject SU_Temperature_1;
         
         private static DataObjectDecoratorAttributeBase[] MID_MeasuringPeriod_1_Attrs()
         {

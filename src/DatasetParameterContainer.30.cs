@@ -20,27 +20,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// The fields in this block are named as strings in the DependencyAttribute entries below,
         /// so renaming one means updating every string that refers to it.
         /// </summary>
-        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
-        public EDDEnumerated16DataObject MID_CoatingMode_1;
-        public EDDEnumerated16DataObject MID_ConductivityEnable_1;
-        public EDDEnumerated16DataObject MID_EPDElectrodeAvailable_1;
-        public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
+        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1 = new EDDEnumerated16DataObject(FLOW_MeasVarMonitoringSelector_1_Attrs);
         /// <summary>
         /// Bit-enumerated, unlike its neighbours. MID_BuildUpOnLimit_1 and
         /// MID_BuildUpLimitHysteresis_1 depend on it together with MID_CoatingMode_1 and
         /// MID_ConductivityEnable_1.
         /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
-        /// <summary>
-        /// Most writable entries in this file list this locking state as a dependency. Changing its
-        /// name or type affects all of them.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
-        /// Drives the dynamic unit of the temperature entries. MID_ElectronicsTemperature_1 and
-        /// MID_MediumTemperatureMax_1 depend on it instead of on the locking state.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
+        public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1 = new EDDBitEnumerated32DataObject(STD_SWOptionEnabledOverview_1_Attrs);
         
         /// <summary>
         /// Density source selector. The default 732 must stay a value of DensityMode_ENUM16,

@@ -20,59 +20,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// fields by string, so renaming any field in this block compiles cleanly but leaves the
         /// dependency pointing at a name that no longer exists.
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
+        public EDDI32DataObject LocalUserLevel = new EDDI32DataObject(LocalUserLevel_Attrs);
 
-        /// <summary>
-        /// Dependency source for MID_ConductivityCalFactor_1.
-        /// </summary>
-        public EDDEnumerated16DataObject Dev_ProductLineIdentifier_1;
 
-        /// <summary>
-        /// Dependency source for MID_FixedDensity_1.
-        /// </summary>
-        public EDDEnumerated16DataObject FLOW_DensityForcing_1;
 
-        /// <summary>
-        /// Dependency source for MID_EPDActualValue_1.
-        /// </summary>
-        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
 
         /// <summary>
         /// Dependency source for MID_ECCRepetitionTime_1.
         /// </summary>
-        public EDDEnumerated16DataObject MID_ECCOffOn_1;
+        public EDDEnumerated16DataObject MID_ECCOffOn_1 = new EDDEnumerated16DataObject(MID_ECCOffOn_1_Attrs);
 
-        /// <summary>
-        /// Dependency source for MID_ConductivityCalFactor_1.
-        /// </summary>
-        public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
 
-        /// <summary>
-        /// Dependency source for MID_MediumTemperatureMin_1.
-        /// </summary>
-        public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
 
-        /// <summary>
-        /// Dependency source for MID_ECCRepetitionTime_1. It is a 32-bit bit-enumeration, unlike
-        /// the 16-bit locking state.
-        /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
-        /// <summary>
-        /// Most writable settings in this file list this field as a dependency source. Keep its
-        /// name in step with every such string.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        /// <summary>
-        /// Dependency source for MID_MediumTemperatureMin_1 and a source for its dynamic unit.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         /// Dependency source for MID_FixedDensity_1 and a source for its dynamic unit.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Density_1;
+        public EDDEnumerated16DataObject SU_Density_1 = new EDDEnumerated16DataObject(SU_Density_1_Attrs);
 
         /// <summary>
         /// Builds the attribute set for the minimum medium temperature. It is not persisted and is

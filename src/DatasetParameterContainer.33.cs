@@ -15,22 +15,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// Every field here is looked up by its name as a string in the DependencyAttribute and
-		/// RefreshParametersAttribute lists of this class. Keep each name identical to its string,
-		/// including the _1 suffix.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-		public EDDEnumerated16DataObject Dev_ProductLineIdentifier_1;
-		public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
-		public EDDFloatDataObject MID_EPDEmptyAdjustValue_1;
-		public EDDEnumerated16DataObject MID_ECCOffOn_1;
-		public EDDFloatDataObject MID_EPDFullAdjustValue_1;
-		public EDDEnumerated16DataObject MID_EPDAdjustControl_1;
-		public EDDU8DataObject MDI_ModuleAvailable_1;
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
+		public EDDFloatDataObject MID_EPDEmptyAdjustValue_1 = new EDDFloatDataObject(MID_EPDEmptyAdjustValue_1_Attrs);
+		public EDDFloatDataObject MID_EPDFullAdjustValue_1 = new EDDFloatDataObject(MID_EPDFullAdjustValue_1_Attrs);
+		public EDDEnumerated16DataObject MID_EPDAdjustControl_1 = new EDDEnumerated16DataObject(MID_EPDAdjustControl_1_Attrs);
 		
 		/// <summary>
 		/// Builds the attributes for the coil peak current, which is read-only from the device.

@@ -18,18 +18,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// to these fields by name as strings, so renaming a field means updating every matching
 		/// string too.
 		/// </summary>
-		public EDDU8DataObject MDI_ModuleAvailable_1  ;
+		public EDDU8DataObject MDI_ModuleAvailable_1 = new EDDU8DataObject(MDI_ModuleAvailable_1_Attrs);
 
-		public EDDU8DataObject MDI_ModuleAvailable_2  ;
+		public EDDU8DataObject MDI_ModuleAvailable_2 = new EDDU8DataObject(MDI_ModuleAvailable_2_Attrs);
 
-		public EDDU8DataObject MDI_ModuleAvailable_3  ;
 
-		/// <summary>
-		/// Shared by every module slot. The string-typed identification entries list it as a
-		/// dependency alongside their slot's availability field. The numeric ones depend on
-		/// availability only.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1  ;
 
 		/// <summary>
 		/// Slot 1 availability. Its label text says this entry must stay readable at Operator level

@@ -29,23 +29,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// DependencyAttribute and RefreshParametersAttribute below, so renaming a field breaks
         /// those lookups unless every string is changed with it.
         /// </summary>
-        public EDDU16DataObject PFS_PulseSimulationValue_1;
-        public EDDEnumerated16DataObject PFS_StateSimulationValue_1;
-        public EDDEnumerated16DataObject PFS_StateMode_1;
-        public EDDEnumerated16DataObject PFS_StateSimulationMode_1;
-        public EDDFloatDataObject PFS_FrequencySimulationValue_1;
-        public EDDEnumerated16DataObject PFS_PulseInputSelector_1;
-        public EDDEnumerated16DataObject PFS_OperatingMode_1;
-        public EDDEnumerated16DataObject PFS_FrequencyInputSelector_1;
-        public EDDEnumerated16DataObject PFS_PulseSimulationMode_1;
-        public EDDEnumerated16DataObject PFS_FrequencySimulationMode_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_Conductivity_1;
-        public EDDEnumerated16DataObject SU_Mass_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
-        public EDDEnumerated16DataObject SU_MassFlow_1;
-        public EDDEnumerated16DataObject SU_Volume_1;
+        public EDDU16DataObject PFS_PulseSimulationValue_1 = new EDDU16DataObject(PFS_PulseSimulationValue_1_Attrs);
+        public EDDEnumerated16DataObject PFS_StateSimulationValue_1 = new EDDEnumerated16DataObject(PFS_StateSimulationValue_1_Attrs);
+        public EDDEnumerated16DataObject PFS_StateMode_1 = new EDDEnumerated16DataObject(PFS_StateMode_1_Attrs);
+        public EDDEnumerated16DataObject PFS_StateSimulationMode_1 = new EDDEnumerated16DataObject(PFS_StateSimulationMode_1_Attrs);
+        public EDDFloatDataObject PFS_FrequencySimulationValue_1 = new EDDFloatDataObject(PFS_FrequencySimulationValue_1_Attrs);
+        public EDDEnumerated16DataObject PFS_PulseSimulationMode_1 = new EDDEnumerated16DataObject(PFS_PulseSimulationMode_1_Attrs);
+        public EDDEnumerated16DataObject PFS_FrequencySimulationMode_1 = new EDDEnumerated16DataObject(PFS_FrequencySimulationMode_1_Attrs);
+        public EDDEnumerated16DataObject SU_Mass_1 = new EDDEnumerated16DataObject(SU_Mass_1_Attrs);
+        public EDDEnumerated16DataObject SU_Volume_1 = new EDDEnumerated16DataObject(SU_Volume_1_Attrs);
 
         /// <summary>
         /// Live pulse frequency read from the device. DeviceReadableWritableAttribute(true, false,

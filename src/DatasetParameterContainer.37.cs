@@ -15,34 +15,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetParameterContainer
         : DataObjectContainerBase
 	{
-        /// <summary>
-        /// Fields are named after the entries whose attribute builders carry the same name with an
-        /// _Attrs suffix; the names in DependencyAttribute and RefreshParametersAttribute lists are
-        /// plain strings, so renaming a field means updating those strings too.
-        /// </summary>
-        public EDDU16DataObject PFS_PulseSimulationValue_1;
 
-        public EDDEnumerated16DataObject PFS_StateSimulationValue_1;
 
-        public EDDEnumerated16DataObject PFS_StateMode_1;
 
-        public EDDEnumerated16DataObject PFS_StateSimulationMode_1;
 
-        public EDDFloatDataObject PFS_FrequencySimulationValue_1;
 
-        public EDDEnumerated16DataObject PFS_OperatingMode_1;
 
-        public EDDEnumerated16DataObject PFS_FrequencyInputSelector_1;
 
-        public EDDEnumerated16DataObject PFS_PulseSimulationMode_1;
 
-        public EDDEnumerated16DataObject PFS_FrequencySimulationMode_1;
 
-        /// <summary>
-        /// Every entry in this block lists STD_LockingState_1 as a dependency, so a change to the
-        /// locking state re-evaluates all of them.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// The three simulation modes (pulse, frequency, state) list the same six parameters to

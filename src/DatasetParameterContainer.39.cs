@@ -17,36 +17,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// Dependencies and refreshes refer to parameters by string, so a field rename must be repeated
     /// in every string that names it.
     /// </summary>
-    public class DatasetParameterContainer: DataObjectContainerBase
+    public partial class DatasetParameterContainer: DataObjectContainerBase
     {
-        /// <summary>
-        /// Referenced by name in the software option overview dependency.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        /// <summary>
-        /// Named as a refresh target by the license code.
-        /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
         /// <summary>
         /// Named as a dependency and refresh target of the access code.
         /// </summary>
-        public EDDEnumerated16DataObject STD_UserLevel_1;
-        /// <summary>
-        /// Named as a refresh target by both the license code and the access code.
-        /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        /// <summary>
-        /// Named in the dependency of every parameter that reacts to write protection.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
+        public EDDEnumerated16DataObject STD_UserLevel_1 = new EDDEnumerated16DataObject(STD_UserLevel_1_Attrs);
         /// <summary>
         /// Refreshes itself and both software option overviews after a write.
         /// </summary>
-        public EDDU32DataObject STD_LicenseCode_1;
+        public EDDU32DataObject STD_LicenseCode_1 = new EDDU32DataObject(STD_LicenseCode_1_Attrs);
         /// <summary>
         /// Accepts only 0 to 9999, and a write refreshes the active options and the user level.
         /// </summary>
-        public EDDU16DataObject STD_AccessCode_1;
+        public EDDU16DataObject STD_AccessCode_1 = new EDDU16DataObject(STD_AccessCode_1_Attrs);
         /// <summary>
         /// This is the only list here built with the dynamic bit-enum attribute, and it reuses the
         /// enabled-overview enum type, so active and enabled overviews share one bit layout. Its

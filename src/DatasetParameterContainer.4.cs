@@ -29,30 +29,18 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 		/// The fields below are the data objects that the refresh lists name by string. Renaming a
 		/// field breaks those lookups without a compile error.
 		/// </summary>
-		public EDDStringASCIIDataObject Dev_CalTimeString_1;
-		public EDDEnumerated16DataObject Dev_ResetAllTotalizers_1;
-		public EDDU8DataObject Dev_CalHiLimitHours_1;
-		public EDDStringASCIIDataObject Dev_CalTimeSelectedEntry_1;
-		public EDDU8DataObject Dev_CalHiLimitDays_1;
-		public EDDU8DataObject Dev_CalTimeHour_1;
-		public EDDU8DataObject Dev_CalLoLimitHours_1;
-		public EDDU32DataObject Dev_CalHistoryCounter_1;
-		public EDDEnumerated16DataObject Dev_ConfirmCalibration_1;
-		public EDDU8DataObject Dev_CalTimeDay_1;
-		public EDDFloatDataObject Dev_CalFactorSelectedEntry_1;
-		public EDDFloatDataObject MID_CalibrationFactor_1;
-		public EDDFloatDataObject MID_ZeroPoint_1;
-		/// <summary>
-		/// Most parameters here name STD_LockingState_1 as a dependency, so their editability
-		/// follows this bit-enumerated locking state.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
+		public EDDStringASCIIDataObject Dev_CalTimeString_1 = new EDDStringASCIIDataObject(Dev_CalTimeString_1_Attrs);
+		public EDDEnumerated16DataObject Dev_ResetAllTotalizers_1 = new EDDEnumerated16DataObject(Dev_ResetAllTotalizers_1_Attrs);
+		public EDDU8DataObject Dev_CalHiLimitHours_1 = new EDDU8DataObject(Dev_CalHiLimitHours_1_Attrs);
+		public EDDU8DataObject Dev_CalTimeHour_1 = new EDDU8DataObject(Dev_CalTimeHour_1_Attrs);
+		public EDDU8DataObject Dev_CalLoLimitHours_1 = new EDDU8DataObject(Dev_CalLoLimitHours_1_Attrs);
+		public EDDU8DataObject Dev_CalTimeDay_1 = new EDDU8DataObject(Dev_CalTimeDay_1_Attrs);
 		/// <summary>
 		/// The three totalizer values are reread after Dev_ResetAllTotalizers_1 is written.
 		/// </summary>
-		public EDDFloatDataObject TIC_Value_1;
-		public EDDFloatDataObject TIC_Value_2;
-		public EDDFloatDataObject TIC_Value_3;
+		public EDDFloatDataObject TIC_Value_1 = new EDDFloatDataObject(TIC_Value_1_Attrs);
+		public EDDFloatDataObject TIC_Value_2 = new EDDFloatDataObject(TIC_Value_2_Attrs);
+		public EDDFloatDataObject TIC_Value_3 = new EDDFloatDataObject(TIC_Value_3_Attrs);
 
 		/// <summary>
 		/// The location description is limited to 32 characters by both the regex and
@@ -122,7 +110,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Dev_CalHiLimitHours_1_Attrs() { return new DataObjectDecoratorAttributeBase[] {
 			new NotPersistentAttribute(),
-			new DeviceReadableWritableAttribute(readable: true, writable: false, updatableToFDI: false),
+			new DeviceReadableWritableAttribute(deviceReadable: true, externalUserWritable: false, performsReInitialization: false),
 			new CommunicationConfigHARTAttribute(427),
 			new ConstantHelpLinkAttribute(@""),
 			new ConstantU8DefaultAttribute(23),
@@ -176,7 +164,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Dev_TDatImageAvailable_1_Attrs() { return new DataObjectDecoratorAttributeBase[] {
 			new NotPersistentAttribute(),
-			new DeviceReadableWritableAttribute(readable: true, writable: false, updatableToFDI: false),
+			new DeviceReadableWritableAttribute(deviceReadable: true, externalUserWritable: false, performsReInitialization: false),
 			new CommunicationConfigHARTAttribute(958),
 			new ConstantHelpLinkAttribute(@""),
 			new ConstantU16DefaultAttribute(0x80D3),
@@ -194,7 +182,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Dev_CalTimeSelectedEntry_1_Attrs() { return new DataObjectDecoratorAttributeBase[] {
 			new NotPersistentAttribute(),
-			new DeviceReadableWritableAttribute(readable: true, writable: false, updatableToFDI: false),
+			new DeviceReadableWritableAttribute(deviceReadable: true, externalUserWritable: false, performsReInitialization: false),
 			new CommunicationConfigHARTAttribute(422),
 			new ConstantHelpLinkAttribute(@""),
 			new ConstantStringDefaultAttribute("0"),
@@ -231,7 +219,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Dev_CalHiLimitDays_1_Attrs() { return new DataObjectDecoratorAttributeBase[] {
 			new NotPersistentAttribute(),
-			new DeviceReadableWritableAttribute(readable: true, writable: false, updatableToFDI: false),
+			new DeviceReadableWritableAttribute(deviceReadable: true, externalUserWritable: false, performsReInitialization: false),
 			new CommunicationConfigHARTAttribute(425),
 			new ConstantHelpLinkAttribute(@""),
 			new ConstantU8DefaultAttribute(1),
@@ -288,7 +276,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Dev_CalLoLimitHours_1_Attrs() { return new DataObjectDecoratorAttributeBase[] {
 			new NotPersistentAttribute(),
-			new DeviceReadableWritableAttribute(readable: true, writable: false, updatableToFDI: false),
+			new DeviceReadableWritableAttribute(deviceReadable: true, externalUserWritable: false, performsReInitialization: false),
 			new CommunicationConfigHARTAttribute(426),
 			new ConstantHelpLinkAttribute(@""),
 			new ConstantU8DefaultAttribute(1),

@@ -30,16 +30,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         #endregion
         #endregion
         #region storage definitions
-        public EDDU8DataObject Dev_HasRealTimeClock_1;
-        public EDDEnumerated16DataObject Dev_ProductLineIdentifier_1;
-        public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
-        public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
-        public EDDEnumerated32DataObject SPV_CurrentSysConditionUnion_1;
-        public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
+        public EDDEnumerated32DataObject SPV_DiagListItem4Union_1 = new EDDEnumerated32DataObject(SPV_DiagListItem4Union_1_Attrs);
+        public EDDEnumerated32DataObject SPV_DiagListItem3Union_1 = new EDDEnumerated32DataObject(SPV_DiagListItem3Union_1_Attrs);
+        public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1 = new EDDEnumerated8DataObject(SPV_DiagItem4EventCategory_1_Attrs);
+        public EDDEnumerated32DataObject SPV_CurrentSysConditionUnion_1 = new EDDEnumerated32DataObject(SPV_CurrentSysConditionUnion_1_Attrs);
+        public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1 = new EDDEnumerated8DataObject(SPV_DiagItem3EventCategory_1_Attrs);
         #endregion
         #region methods to adapt behaviour
 

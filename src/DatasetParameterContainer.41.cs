@@ -3,26 +3,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
         /// <summary>
-        /// Every GlobalDep in this file names this field by its string name. Renaming it without
-        /// updating those string arrays breaks the link silently, because the compiler cannot check
-        /// them.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
         /// RefreshParametersAttribute on the second timestamp refers to this field by its string
         /// name, so a rename has to be mirrored there.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1 = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(SPV_DiagItem2EventCategory_1_Attrs);
         /// <summary>
         /// This field is also named as a string in the second timestamp's refresh list. The field
         /// is enumerated 32-bit, so its values come from DeviceStates_ENUM32.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject SPV_DiagListItem2Union_1 = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject(SPV_DiagListItem2Union_1_Attrs);
         /// <summary>
         /// Only the frequency-output event class dependency lists this field by name. It is listed
         /// next to the locking state, so both are inputs to that dependency.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject PulseFrequencyState_ActInstance;
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject PulseFrequencyState_ActInstance = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject(PulseFrequencyState_ActInstance_Attrs);
 
         /// <summary>
         /// Builds the decorator set for the third diagnostics entry. It has the same shape as the

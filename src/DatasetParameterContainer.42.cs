@@ -14,48 +14,38 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// This field is referenced by name, as a string, in the dependency for diagnostic 443.
-		/// Renaming it requires updating that string too.
-		/// </summary>
-		public EDDU32DataObject PulseFrequencyState_ActInstance;
 		
 		/// <summary>
 		/// This field is named as a dependency source for the behaviour assignment of diagnostic
 		/// 231.
 		/// </summary>
-		public EDDU8DataObject Dev_HasRealTimeClock_1;
+		public EDDU8DataObject Dev_HasRealTimeClock_1 = new EDDU8DataObject(Dev_HasRealTimeClock_1_Attrs);
 		
-		/// <summary>
-		/// The name of this field appears as a string in most of the dependency lists here.
-		/// Renaming it breaks those string references.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
-		public EDDStringASCIIDataObject SPV_CurrentDiagnosticDateTimeString_1;
+		public EDDStringASCIIDataObject SPV_CurrentDiagnosticDateTimeString_1 = new EDDStringASCIIDataObject(SPV_CurrentDiagnosticDateTimeString_1_Attrs);
 		
-		public EDDStringASCIIDataObject SPV_DiagnosticItem4DateTimeString_1;
+		public EDDStringASCIIDataObject SPV_DiagnosticItem4DateTimeString_1 = new EDDStringASCIIDataObject(SPV_DiagnosticItem4DateTimeString_1_Attrs);
 		
-		public EDDEnumerated32DataObject SPV_PreviousSysConditionUnion_1;
+		public EDDEnumerated32DataObject SPV_PreviousSysConditionUnion_1 = new EDDEnumerated32DataObject(SPV_PreviousSysConditionUnion_1_Attrs);
 		
-		public EDDStringASCIIDataObject SPV_DiagnosticItem3DateTimeString_1;
+		public EDDStringASCIIDataObject SPV_DiagnosticItem3DateTimeString_1 = new EDDStringASCIIDataObject(SPV_DiagnosticItem3DateTimeString_1_Attrs);
 		
-		public EDDStringASCIIDataObject SPV_DiagnosticItem2DateTimeString_1;
+		public EDDStringASCIIDataObject SPV_DiagnosticItem2DateTimeString_1 = new EDDStringASCIIDataObject(SPV_DiagnosticItem2DateTimeString_1_Attrs);
 		
-		public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
+		public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1 = new EDDEnumerated8DataObject(SPV_DiagItem1EventCategory_1_Attrs);
 		
-		public EDDStringASCIIDataObject SPV_DiagnosticItem1DateTimeString_1;
+		public EDDStringASCIIDataObject SPV_DiagnosticItem1DateTimeString_1 = new EDDStringASCIIDataObject(SPV_DiagnosticItem1DateTimeString_1_Attrs);
 		
 		/// <summary>
 		/// This field is listed in its own refresh list, so the tool rereads it after a write.
 		/// </summary>
-		public EDDEnumerated16DataObject SPV_ClearEventList_1;
+		public EDDEnumerated16DataObject SPV_ClearEventList_1 = new EDDEnumerated16DataObject(SPV_ClearEventList_1_Attrs);
 
-		public EDDStringASCIIDataObject SPV_PreviousDiagnosticDateTimeString_1;
+		public EDDStringASCIIDataObject SPV_PreviousDiagnosticDateTimeString_1 = new EDDStringASCIIDataObject(SPV_PreviousDiagnosticDateTimeString_1_Attrs);
 		
-		public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
+		public EDDEnumerated32DataObject SPV_DiagListItem1Union_1 = new EDDEnumerated32DataObject(SPV_DiagListItem1Union_1_Attrs);
 		
-		public EDDStringASCIIDataObject SPV_DiagnosticItem5DateTimeString_1;
+		public EDDStringASCIIDataObject SPV_DiagnosticItem5DateTimeString_1 = new EDDStringASCIIDataObject(SPV_DiagnosticItem5DateTimeString_1_Attrs);
 
 
 

@@ -32,28 +32,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// LocalUserLevel is read only by the rotation setting's dependency list.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        public EDDEnumerated16DataObject Dev_ProductLineIdentifier_1;
-        public EDDEnumerated16DataObject MID_ConductivityEnable_1;
-        public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
-        public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-        public EDDU8DataObject MDI_ModuleAvailable_3;
-        /// <summary>
-        /// STD_LockingState_1 is named in every dependency list except the rotation one. Color
-        /// theme has no dependency list at all.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDBitEnumerated32DataObject STD_LanguagesSupported_1;
-        public EDDEnumerated16DataObject TIC_TotUnit_3;
+        public EDDBitEnumerated32DataObject STD_LanguagesSupported_1 = new EDDBitEnumerated32DataObject(STD_LanguagesSupported_1_Attrs);
         /// <summary>
         /// The fields above are the parameters that the dependency lists below name as strings.
         /// Those strings must match the field names exactly, and the compiler does not check them,
         /// so renaming a field needs a matching edit in every list that names it.
         /// </summary>
-        public EDDEnumerated16DataObject TIC_Channel_3;
+        public EDDEnumerated16DataObject TIC_Channel_3 = new EDDEnumerated16DataObject(TIC_Channel_3_Attrs);
 
         /// <summary>
         /// The totalizer preset uses dynamic default, range and unit attributes, while the display

@@ -20,12 +20,6 @@ using CoDIA.Extension.Services;
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
     public partial class DatasetParameterContainer : DataObjectContainerBase {
 
-        /// <summary>
-        /// Public field with no initializer, so it stays null until something assigns it; nothing
-        /// in this container creates it.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        public EDDEnumerated16DataObject UpDownloadDatasetParameter;
 
         public DatasetParameterContainer(AttributesProvider myAttributes)
             : base(myAttributes) {

@@ -19,62 +19,43 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
 
-        /// <summary>
-        /// Dev_CalTimeString_1
-        /// </summary>
-        public EDDStringASCIIDataObject Dev_CalTimeString_1;
 
         /// <summary>
         /// Dev_CalTimeSelectedEntry_1
         /// </summary>
-        public EDDStringASCIIDataObject Dev_CalTimeSelectedEntry_1;
+        public EDDStringASCIIDataObject Dev_CalTimeSelectedEntry_1 = new EDDStringASCIIDataObject(Dev_CalTimeSelectedEntry_1_Attrs);
 
         /// <summary>
         /// Dev_CalHiLimitDays_1
         /// </summary>
-        public EDDU8DataObject Dev_CalHiLimitDays_1;
+        public EDDU8DataObject Dev_CalHiLimitDays_1 = new EDDU8DataObject(Dev_CalHiLimitDays_1_Attrs);
 
         /// <summary>
         /// Dev_CalHistoryCounter_1
         /// </summary>
-        public EDDU32DataObject Dev_CalHistoryCounter_1;
+        public EDDU32DataObject Dev_CalHistoryCounter_1 = new EDDU32DataObject(Dev_CalHistoryCounter_1_Attrs);
 
         /// <summary>
         /// Dev_ConfirmCalibration_1
         /// </summary>
-        public EDDEnumerated16DataObject Dev_ConfirmCalibration_1;
+        public EDDEnumerated16DataObject Dev_ConfirmCalibration_1 = new EDDEnumerated16DataObject(Dev_ConfirmCalibration_1_Attrs);
 
         /// <summary>
         /// Dev_CalFactorSelectedEntry_1
         /// </summary>
-        public EDDFloatDataObject Dev_CalFactorSelectedEntry_1;
+        public EDDFloatDataObject Dev_CalFactorSelectedEntry_1 = new EDDFloatDataObject(Dev_CalFactorSelectedEntry_1_Attrs);
 
-        /// <summary>
-        /// FLOW_FlowMonitoringSelector_1
-        /// </summary>
-        public EDDEnumerated16DataObject FLOW_FlowMonitoringSelector_1;
 
         /// <summary>
         /// MID_CalibrationFactor_1
         /// </summary>
-        public EDDFloatDataObject MID_CalibrationFactor_1;
+        public EDDFloatDataObject MID_CalibrationFactor_1 = new EDDFloatDataObject(MID_CalibrationFactor_1_Attrs);
 
         /// <summary>
         /// MID_ZeroPoint_1
         /// </summary>
-        public EDDFloatDataObject MID_ZeroPoint_1;
+        public EDDFloatDataObject MID_ZeroPoint_1 = new EDDFloatDataObject(MID_ZeroPoint_1_Attrs);
 
-        /// <summary>
-        /// STD_LockingState_1
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        /// <summary>
-        /// Group name shared by every parameter tagged with DatasetAffinityAttribute(1, ...) in
-        /// this class, so all of them move together in one dataset upload or download. Changing the
-        /// text here, or writing it out by hand in one attribute, splits that group.
-        /// </summary>
-        private static readonly string _String_UpDownloadDatasetParameter = "Up/Download_Dataset_Parameter";
 
         /// <summary>
         /// Builds the attributes for the confirm-or-discard calibration switch. It is not persisted

@@ -19,47 +19,29 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// names it breaks that link, and the compiler will not catch it. The reference density
 		/// entry lists this field as one of its dependencies.
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject FLOW_DensityForcing_1;
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject FLOW_DensityForcing_1 = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(FLOW_DensityForcing_1_Attrs);
 		
 		/// <summary>
 		/// The low flow limit and low flow hysteresis entries list this selector as a dependency by
 		/// name.
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject FLOW_FlowMonitoringSelector_1;
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject FLOW_FlowMonitoringSelector_1 = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(FLOW_FlowMonitoringSelector_1_Attrs);
 		
 		/// <summary>
 		/// The temperature and temperature damping time entries list this sensor type as a
 		/// dependency by name.
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_TemperatureSensorType_1;
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_TemperatureSensorType_1 = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(MID_TemperatureSensorType_1_Attrs);
 		
-		/// <summary>
-		/// This is the only bit-enumerated field here. Every configurable entry below lists it as a
-		/// dependency, so changes to the locking state reach all of them.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 		
-		/// <summary>
-		/// The temperature entry gets its unit from this selection through its DynamicUnitAttribute
-		/// and its dependency list.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
 		
-		/// <summary>
-		/// The reference density entry takes its unit from this selection.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Density_1;
 		
-		/// <summary>
-		/// Both the volume flow and the low flow limit entries depend on this selection.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_VolumeFlow_1;
 		
 		/// <summary>
 		/// The low flow limit entry depends on this selection together with the volume flow unit.
 		/// Its unit therefore follows whichever of the two applies through its dependency class.
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_MassFlow_1;
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_MassFlow_1 = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(SU_MassFlow_1_Attrs);
 		
 		/// <summary>
 		/// Builds the attribute set for the on value of the low flow cutoff. The range is the full

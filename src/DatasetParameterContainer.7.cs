@@ -18,20 +18,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 		/// These fields are matched by name in the DependencyAttribute string arrays. Renaming one
 		/// silently breaks every dependency that lists it.
 		/// </summary>
-		public EDDEnumerated8DataObject SELDAVIK_BurstCommand_1;
-		public EDDEnumerated8DataObject SELDAVIK_BurstTriggerMode_1;
-		public EDDEnumerated8DataObject SELDAVIK_BurstCommand_2;
+		public EDDEnumerated8DataObject SELDAVIK_BurstCommand_1 = new EDDEnumerated8DataObject(SELDAVIK_BurstCommand_1_Attrs);
+		public EDDEnumerated8DataObject SELDAVIK_BurstTriggerMode_1 = new EDDEnumerated8DataObject(SELDAVIK_BurstTriggerMode_1_Attrs);
 		/// <summary>
 		/// This field is a 16-bit enumeration, while the burst fields are 8-bit. It is listed as a
 		/// dependency of every burst variable slot.
 		/// </summary>
-		public EDDEnumerated16DataObject MID_ConductivityEnable_1;
-		public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-		/// <summary>
-		/// This bit-enumerated locking state appears in the dependency list of every parameter
-		/// here, so any change to it re-evaluates the whole group.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
+		public EDDEnumerated16DataObject MID_ConductivityEnable_1 = new EDDEnumerated16DataObject(MID_ConductivityEnable_1_Attrs);
 
 		#endregion
 

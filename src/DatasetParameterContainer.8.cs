@@ -333,19 +333,8 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 /// The dependency attributes refer to these fields by name as strings. Renaming a field without
 /// changing those strings breaks the dependency resolution, and the compiler will not catch it.
 /// </summary>
-public EDDEnumerated8DataObject @SELDAVIK_BurstCommand_2;
-public EDDEnumerated8DataObject @SELDAVIK_BurstTriggerMode_2;
-/// <summary>
-/// Every entry in this container depends on the locking state, so a change to it re-evaluates all
-/// of them.
-/// </summary>
-public EDDBitEnumerated16DataObject @STD_LockingState_1;
-/// <summary>
-/// The conductivity setting and the temperature sensor type below are inputs only to the eight
-/// variable slots. They affect which device variable codes those slots offer.
-/// </summary>
-public EDDEnumerated16DataObject @MID_ConductivityEnable_1;
-public EDDEnumerated16DataObject @MID_TemperatureSensorType_1;
+public EDDEnumerated8DataObject SELDAVIK_BurstCommand_2 = new EDDEnumerated8DataObject(SELDAVIK_BurstCommand_2_Attrs);
+public EDDEnumerated8DataObject SELDAVIK_BurstTriggerMode_2 = new EDDEnumerated8DataObject(SELDAVIK_BurstTriggerMode_2_Attrs);
 }
 #endregion
 }

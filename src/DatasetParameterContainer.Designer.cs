@@ -20,10 +20,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     
     public partial class DatasetParameterContainer : DataObjectContainerBase {
     #region Parameters
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Type_2;
 
         
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Type_2;
 
         
         private static DataObjectDecoratorAttributeBase[] MIDHBTR_InputOutputSlot2Data2Value_2_Attrs() {

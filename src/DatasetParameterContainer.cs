@@ -43,37 +43,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// CosDev_tag is a string variable used to define the device tag
         /// </summary>
-        public EDDStringASCIIDataObject Tag;
+        public EDDStringASCIIDataObject Tag = new EDDStringASCIIDataObject(Tag_Attrs);
 
         /// <summary>
         /// This HistoROM parameter is used to down- and upload datasets
         /// </summary>
-        public EDDEnumerated16DataObject UpDownloadDatasetParameter;
+        public EDDEnumerated16DataObject UpDownloadDatasetParameter = new EDDEnumerated16DataObject(UpDownloadDatasetParameter_Attrs);
 
         /// <summary>
         /// Button_SetSystemDateTimeUTC_Method writes to this field, which it finds by name.
         /// </summary>
-        public EDDU64DataObject Dev_UTCTime_1;
+        public EDDU64DataObject Dev_UTCTime_1 = new EDDU64DataObject(Dev_UTCTime_1_Attrs);
 
         /// <summary>
         /// BLC_EnableBluetooth_1_GlobalDep reads this as an input, referenced by name.
         /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_3;
+        public EDDU8DataObject MDI_ModuleAvailable_3 = new EDDU8DataObject(MDI_ModuleAvailable_3_Attrs);
 
-        /// <summary>
-        /// UserLevelRule reads this as an input, referenced by name.
-        /// </summary>
-        public EDDEnumerated16DataObject STD_UserLevel_1;
 
-        /// <summary>
-        /// Both Bluetooth dependency rules read this as an input, referenced by name.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        /// <summary>
-        /// UserLevelRule reads this as an input, referenced by name.
-        /// </summary>
-        public EDDU16DataObject STD_AccessCode_1;
 
         #endregion DataObjects representing simple IDMs
 

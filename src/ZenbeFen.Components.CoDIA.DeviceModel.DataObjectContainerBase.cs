@@ -16,20 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// Read by name from the slot 2 value dependency. The field name must stay in step with the
-        /// strings in the DependencyAttribute entries.
-        /// </summary>
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Type_1;
-        /// <summary>
-        /// Read by name from the slot 1 dependencies, both the data 1 maximum limit and the data 2
-        /// value.
-        /// </summary>
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Type_1;
-        /// <summary>
-        /// Drives the unit of the electronics temperature through a name-based dependency.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        /// <summary>
         /// Overall verification result. It shares the enumeration VerificationResult_ENUM16, the
         /// default 33161 and EDDEnumValidationRule with every other result parameter here. Changing
         /// the default in one place and not the others makes results start out inconsistent.

@@ -3,8 +3,11 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using ZenbeFen.Components.CoDIA.DeviceModel;
 
 namespace DeviceModelHost
@@ -15,6 +18,7 @@ namespace DeviceModelHost
         private readonly Dataset _dataset;
         private readonly OfflineDeviceModelDatasetSession _session;
         private readonly DataObjectModel _sessionModel;
+        private DataObjectModel _model;
 
         public Program(TextWriter output)
         {
@@ -22,7 +26,15 @@ namespace DeviceModelHost
             _dataset = new Dataset();
             _session = new OfflineDeviceModelDatasetSession();
             _sessionModel = new DataObjectModel(_session, false);
+            _model = _dataset.Model;
         }
+
+        public Dataset Dataset { get { return _dataset; } }
+
+        /// <summary>The model the commands work on: the offline dataset, or the online device model.</summary>
+        public DataObjectModel Model { get { return _model; } }
+
+        public DataObjectContainerBase Parameters { get { return (DataObjectContainerBase)_model.Root.Find("Parameters"); } }
 
         public static void Main()
         {
@@ -40,10 +52,17 @@ namespace DeviceModelHost
         {
             string[] words = line.Trim().Split(new[] { ' ' }, 3, StringSplitOptions.RemoveEmptyEntries);
             if (words.Length == 0) return true;
+            string name = words.Length > 1 ? words[1] : null;
             switch (words[0])
             {
                 case "quit": return false;
                 case "info": Info(); break;
+                case "offline": _model = _dataset.Model; _out.WriteLine("offline dataset"); break;
+                case "list": List(); break;
+                case "show": Show(name); break;
+                case "set": Set(name, words.Length > 2 ? words[2] : ""); break;
+                case "userlevel": UserLevel(name); break;
+                case "run": Run(name); break;
                 default: _out.WriteLine("unknown command: " + words[0]); break;
             }
             return true;
@@ -60,6 +79,94 @@ namespace DeviceModelHost
             _out.WriteLine("DeviceRevision:     " + new DeviceRevisionAsString());
             _out.WriteLine("NameMappingFile:    " + new NameMappingFile());
             _out.WriteLine("Version:            " + deviceModel.GetType("Configuration_DTM").GetField("Version").GetValue(null));
+        }
+
+        private DataObjectBase Find(string name)
+        {
+            DataObjectBase found = name == null ? null : Parameters.Find(name) ?? _model.Resolve(_model.Root, name);
+            if (found == null) _out.WriteLine("no such data object: " + name);
+            return found;
+        }
+
+        private void List()
+        {
+            foreach (ValueDataObject parameter in Parameters.Children.OfType<ValueDataObject>())
+                _out.WriteLine(parameter.Tag + " = " + parameter.Display + " " + parameter.Unit + " (default " + parameter.Format(parameter.BoxedDefault) + ")");
+        }
+
+        private void Show(string name)
+        {
+            DataObjectBase found = Find(name);
+            if (found == null) return;
+            _out.WriteLine(found.Tag + ": " + found.Label);
+            ValueDataObject value = found as ValueDataObject;
+            if (value != null)
+            {
+                _out.WriteLine("  value:    " + value.Display + " " + value.Unit);
+                _out.WriteLine("  default:  " + value.Format(value.BoxedDefault));
+                if (value.MinValue.HasValue) _out.WriteLine("  range:    " + value.MinValue + " .. " + value.MaxValue);
+                CommunicationConfigHARTAttribute hart = value.HartCommand;
+                if (hart != null) _out.WriteLine("  HART:     command " + hart.Command + ", index " + hart.Index);
+            }
+            _out.WriteLine("  visible:  " + found.IsVisible + ", printable: " + found.IsPrintable + ", writable: " + found.IsDeviceWritable + ", valid: " + found.IsValid);
+            if (value != null && value.Items != null)
+                foreach (var item in value.Items)
+                    _out.WriteLine("  " + (value.IsItemValid(item) ? "  " : "x ") + item.Value + " " + item.Description);
+            OpenModuleAttribute module = found.Attr<OpenModuleAttribute>();
+            if (module != null) _out.WriteLine("  opens module " + module.Module);
+        }
+
+        /// <summary>What a user sees of each parameter: compared before and after a change.</summary>
+        private Dictionary<DataObjectBase, string> Snapshot()
+        {
+            return Parameters.Children.ToDictionary(p => p, p => Describe(p));
+        }
+
+        private static string Describe(DataObjectBase p)
+        {
+            ValueDataObject value = p as ValueDataObject;
+            string items = value?.Items == null ? "" : " items " + string.Join(",", value.Items.Where(i => value.IsItemValid(i)).Select(i => i.Value));
+            return (value == null ? "" : value.Display + " " + value.Unit) + " visible " + p.IsVisible + " writable " + p.IsDeviceWritable + " valid " + p.IsValid + items;
+        }
+
+        private void ShowChanges(Dictionary<DataObjectBase, string> before, DataObjectBase except)
+        {
+            foreach (KeyValuePair<DataObjectBase, string> entry in before)
+            {
+                string now = Describe(entry.Key);
+                if (entry.Key != except && now != entry.Value) _out.WriteLine("  " + entry.Key.Tag + ": " + now);
+            }
+        }
+
+        private void Set(string name, string text)
+        {
+            ValueDataObject parameter = Find(name) as ValueDataObject;
+            if (parameter == null) return;
+            Dictionary<DataObjectBase, string> before = Snapshot();
+            string refused = parameter.Write(text);
+            _out.WriteLine(refused == null ? name + " = " + parameter.Display + " " + parameter.Unit : "refused: " + refused);
+            ShowChanges(before, parameter);
+        }
+
+        private void UserLevel(string level)
+        {
+            Dictionary<DataObjectBase, string> before = Snapshot();
+            _model.Host.UserInformation.UserLevel.Id.Value = int.Parse(level);
+            _out.WriteLine("user level " + level + ", LocalUserLevel " + _model.UserLevel(Parameters));
+            ShowChanges(before, null);
+        }
+
+        private void Run(string name)
+        {
+            DataObjectBase item = Find(name);
+            if (item == null) return;
+            Dictionary<DataObjectBase, string> before = Snapshot();
+            if (item.Attr<OpenModuleAttribute>() != null) _out.WriteLine("opens module " + item.Attr<OpenModuleAttribute>().Module);
+            else if (item.Attr<JumpToMenuAttribute>() != null) _out.WriteLine("shows menu " + item.Attr<JumpToMenuAttribute>().Menu);
+            else if (!item.IsDeviceWritable) _out.WriteLine(name + " is disabled");
+            else if (_model.RunMethod(item)) _out.WriteLine("ran " + name);
+            else _out.WriteLine(name + " has nothing to run");
+            ShowChanges(before, item);
         }
     }
 }

@@ -35,11 +35,20 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
     public class ConstantUnitAttribute : TextAttributeBase
     {
         public ConstantUnitAttribute(string resourceFile, string key, string id, string text, string description) : base(resourceFile, key, id, text, description) { }
+        public ConstantUnitAttribute(string resourceFile, string key, string id, string text, CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.TextSupportState[] states) : base(resourceFile, key, id, text, "") { }
     }
 
+    /// <summary>A unit that the dependency classes set.</summary>
     public class DynamicUnitAttribute : TextAttributeBase
     {
         public DynamicUnitAttribute(string resourceFile, string key, string id, string text, string description) : base(resourceFile, key, id, text, description) { }
+        public DynamicUnitAttribute(string resourceFile, string key, string id, string text, string description, object[] arguments, string[] unitSources) : base(resourceFile, key, id, text, description) { }
+    }
+
+    public class ConstantFormatStringAttribute : DataObjectDecoratorAttributeBase
+    {
+        public ConstantFormatStringAttribute(string format) { Format = format; }
+        public string Format { get; }
     }
 
     public class ConstantHelpLinkAttribute : DataObjectDecoratorAttributeBase
@@ -60,12 +69,20 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
     public class ConstantU64DefaultAttribute : DefaultAttributeBase { public ConstantU64DefaultAttribute(ulong value) : base(value) { } }
     public class ConstantI32DefaultAttribute : DefaultAttributeBase { public ConstantI32DefaultAttribute(int value) : base(value) { } }
     public class ConstantFloatDefaultAttribute : DefaultAttributeBase { public ConstantFloatDefaultAttribute(float value) : base(value) { } }
-    public class DynamicFloatDefaultAttribute : DefaultAttributeBase { public DynamicFloatDefaultAttribute(float value) : base(value) { } }
+    public class DynamicU16DefaultAttribute : DefaultAttributeBase { public DynamicU16DefaultAttribute(ushort value) : base(value) { } }
+
+    public class DynamicFloatDefaultAttribute : DefaultAttributeBase
+    {
+        public DynamicFloatDefaultAttribute(float value) : base(value) { }
+        public DynamicFloatDefaultAttribute(float value, string unitSource) : base(value) { }
+    }
 
     public class ConstantStringDefaultAttribute : DefaultAttributeBase
     {
         public ConstantStringDefaultAttribute(string value) : base(value) { }
         public ConstantStringDefaultAttribute(byte[] value) : base(value) { }
+
+        public static ConstantStringDefaultAttribute CreateBlanks(int length) { return new ConstantStringDefaultAttribute(new string(' ', length)); }
     }
 
     public class NoConstraintsAttribute : DataObjectDecoratorAttributeBase { }
@@ -99,6 +116,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes
     public class ConstantRangeAttribute : RangeAttributeBase
     {
         public ConstantRangeAttribute(object min, object max) : base(min, max) { }
+        public ConstantRangeAttribute(System.Type type, object min, object max, bool inclusive) : base(min, max) { }
     }
 
     /// <summary>A range that the dependency classes may change.</summary>
@@ -106,6 +124,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes
     {
         public DynamicRangeAttribute(object min, object max) : base(min, max) { }
         public DynamicRangeAttribute(System.Type type, object min, object max) : base(min, max) { }
+        public DynamicRangeAttribute(object min, object max, string unitSource) : base(min, max) { }
     }
 }
 
@@ -136,6 +155,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         }
 
         public DependencyAttribute(System.Type dependencyType, Placeholder placeholder, params string[] arguments) : this(dependencyType, arguments) { }
+        public DependencyAttribute(System.Type dependencyType, int placeholder, params string[] arguments) : this(dependencyType, arguments) { }
+        public DependencyAttribute(System.Type dependencyType, string[] arguments, int placeholder) : this(dependencyType, arguments) { }
 
         public System.Type DependencyType { get; }
         public string[] Arguments { get; }
@@ -161,6 +182,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
     public class RefreshParametersAttribute : DataObjectDecoratorAttributeBase
     {
         public RefreshParametersAttribute(params string[] parameters) { Parameters = parameters; }
+        public RefreshParametersAttribute(long delayMilliseconds, params string[] parameters) : this(parameters) { }
         public string[] Parameters { get; }
     }
 
@@ -175,16 +197,25 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attribute
 {
     public enum HARTCommandSet { UNIVERSALCOMMAND, COMMONPRACTICECOMMAND, DEVICESPECIFICCOMMAND }
 
-    /// <summary>The HART command (and index) the value is read and written with.</summary>
+    /// <summary>
+    /// The HART command the value is read and written with, and the byte offset of the value in its
+    /// response: the index the device stand-in keeps it under.
+    /// </summary>
     public class CommunicationConfigHARTAttribute : DataObjectDecoratorAttributeBase
     {
-        public CommunicationConfigHARTAttribute(short command) { Command = command; }
-        public CommunicationConfigHARTAttribute(short command, byte index) : this(command) { Index = index; }
-        public CommunicationConfigHARTAttribute(short command, bool dynamic) : this(command) { IsDynamic = dynamic; }
+        public CommunicationConfigHARTAttribute(short commandNumber, byte byteOffset = 0)
+        {
+            Command = commandNumber;
+            Index = byteOffset;
+        }
+
+        public CommunicationConfigHARTAttribute(short commandNumber, bool transmitIfDependenciesValid) : this(commandNumber) { }
+        public CommunicationConfigHARTAttribute(short commandNumber, byte byteOffset, bool transmitIfDependenciesValid) : this(commandNumber, byteOffset) { }
+        public CommunicationConfigHARTAttribute(short commandNumber, bool transmitIfDependenciesValid, HARTCommandSet commandSet, byte byteOffset, bool enabled) : this(commandNumber, byteOffset) { }
+        public CommunicationConfigHARTAttribute(short commandNumber, byte byteOffset, long bitMask, short size) : this(commandNumber, byteOffset) { }
 
         public short Command { get; }
         public byte Index { get; }
-        public bool IsDynamic { get; }
     }
 }
 
@@ -192,8 +223,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects
 {
     public class DeviceReadableWritableAttribute : DataObjectDecoratorAttributeBase
     {
-        public DeviceReadableWritableAttribute(bool readable, bool writable) { Readable = readable; Writable = writable; }
-        public DeviceReadableWritableAttribute(bool readable, bool writable, bool third) : this(readable, writable) { }
+        public DeviceReadableWritableAttribute(bool deviceReadable, bool externalUserWritable) { Readable = deviceReadable; Writable = externalUserWritable; }
+        public DeviceReadableWritableAttribute(bool deviceReadable, bool externalUserWritable, bool performsReInitialization) : this(deviceReadable, externalUserWritable) { }
 
         public bool Readable { get; }
         public bool Writable { get; }
@@ -221,9 +252,46 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public const int USERLEVEL_04_SIMULATION = 4;
     }
 
-    public static class ValidityGroup
+    // The user levels, under the names the device model's files give them: 1 operator, 2 maintenance,
+    // 3 expert, 4 service.
+    public static class ValidityGroup { public const int User = 1; }
+    public static class UserLevelDefinition { public const int UserLevel_Operator = 1, UserLevel_Maintenance = 2; }
+    public static class ACCESS_USERLEVEL { public const int OPERATOR = 1, MAINTENANCE = 2; }
+    public static class UserLevel { public const int UserLevel1 = 1, UserLevel2 = 2, UserLevel3 = 3, UserLevel4 = 4; }
+
+    public static class APIEnums
     {
-        public const int User = 1;
+        public static class UserLevel { public const int BasicLevel = 1, Maintenance = 2, FieldServiceAndCommission = 2, AdvancedLevel = 3, HartSmartSupport = 4; }
+    }
+
+    public static class UpDownloadDatasetType { public const int DatasetParameter = 1; }
+
+    public enum TextSupportState { UNIT, LABEL, HELP }
+
+    /// <summary>The GUI item opens this module of the host.</summary>
+    public class OpenModuleAttribute : DataObjectDecoratorAttributeBase
+    {
+        public OpenModuleAttribute(string module) { Module = module; }
+        public string Module { get; }
+    }
+
+    /// <summary>The GUI item shows this menu.</summary>
+    public class JumpToMenuAttribute : DataObjectDecoratorAttributeBase
+    {
+        public JumpToMenuAttribute(string menu) { Menu = menu; }
+        public string Menu { get; }
+    }
+
+    public class ConstantEDDVariableStyleAttribute : DataObjectDecoratorAttributeBase { public ConstantEDDVariableStyleAttribute(string style) { } }
+    public class ConstantEDDEditFormatAttribute : DataObjectDecoratorAttributeBase { public ConstantEDDEditFormatAttribute(string format) { } }
+    public class ConstantEDDDisplayFormatAttribute : DataObjectDecoratorAttributeBase { public ConstantEDDDisplayFormatAttribute(string format) { } }
+
+    /// <summary>The value is taken over between the online and the offline dataset.</summary>
+    public class AutoSynchronizeOnlineOfflineAttribute : DataObjectDecoratorAttributeBase { }
+
+    public class CommunicationIdentifierCDIAttribute : DataObjectDecoratorAttributeBase
+    {
+        public CommunicationIdentifierCDIAttribute(int slot, int index, int subIndex, int minimum, int maximum, int length) { }
     }
 
     public abstract class EnumeratedListAttributeBase : DataObjectDecoratorAttributeBase, IEDDEnumerationList
@@ -250,35 +318,35 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     /// <summary>The user levels needed to read and to write the data object.</summary>
     public class UserLevelAttribute : DataObjectDecoratorAttributeBase
     {
-        public UserLevelAttribute(int readLevel) : this(readLevel, readLevel) { }
-        public UserLevelAttribute(int readLevel, int writeLevel) { ReadLevel = readLevel; WriteLevel = writeLevel; }
+        public UserLevelAttribute(long readLevel) : this(readLevel, readLevel) { }
+        public UserLevelAttribute(long readLevel, long writeLevel) { ReadLevel = readLevel; WriteLevel = writeLevel; }
 
-        public int ReadLevel { get; }
-        public int WriteLevel { get; }
+        public long ReadLevel { get; }
+        public long WriteLevel { get; }
     }
 
     /// <summary>The data object is valid from this user level on, read from the path given.</summary>
     public class UserLevelValidityAttribute : DataObjectDecoratorAttributeBase
     {
-        public UserLevelValidityAttribute(int level) : this(level, null) { }
-        public UserLevelValidityAttribute(int level, string userLevelPath) { Level = level; UserLevelPath = userLevelPath; }
+        public UserLevelValidityAttribute(long level) : this(level, null) { }
+        public UserLevelValidityAttribute(long level, string userLevelPath) { Level = level; UserLevelPath = userLevelPath; }
 
-        public int Level { get; }
+        public long Level { get; }
         public string UserLevelPath { get; }
     }
 
     public class DatasetAffinityAttribute : DataObjectDecoratorAttributeBase
     {
-        public DatasetAffinityAttribute(int dataset, string selectorPath) { Dataset = dataset; SelectorPath = selectorPath; }
+        public DatasetAffinityAttribute(long dataset, string selectorPath) { Dataset = dataset; SelectorPath = selectorPath; }
 
-        public int Dataset { get; }
+        public long Dataset { get; }
         public string SelectorPath { get; }
     }
 
     public class EDDStringSizeAttribute : DataObjectDecoratorAttributeBase
     {
-        public EDDStringSizeAttribute(uint size) { Size = size; }
-        public uint Size { get; }
+        public EDDStringSizeAttribute(long size) { Size = size; }
+        public long Size { get; }
     }
 
     public class ConstantEDDEditDisplayFormatAttribute : DataObjectDecoratorAttributeBase
@@ -313,4 +381,14 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints
 {
     public class EDDMenuConstraintAttribute : DataObjectDecoratorAttributeBase { }
+}
+
+namespace CoDIA.Infrastructure
+{
+    public static class UserLevels { public const int Operator = 1, MaintenanceSpecialist = 2, Expert = 3; }
+}
+
+namespace CoDIA.Extension.DataTypes.CodiaDataTypes
+{
+    public static class UserLevelType { public const int Operator = 1, Maintenance = 2, Expert = 3; }
 }

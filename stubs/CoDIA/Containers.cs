@@ -37,10 +37,12 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
                 if (_children == null)
                 {
                     _children = new List<DataObjectBase>();
-                    foreach (FieldInfo member in GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
+                    foreach (FieldInfo member in GetType().GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance))
                     {
                         if (member.GetValue(this) is DataObjectBase child)
                         {
+                            DataObjectDecoratorAttributeBase[] fieldAttributes = member.GetCustomAttributes<DataObjectDecoratorAttributeBase>(true).ToArray();
+                            if (child.Attributes.Length == 0 && fieldAttributes.Length > 0) child.Apply(fieldAttributes);
                             child.Tag = member.Name;
                             child.Container = this;
                             _children.Add(child);

@@ -26,7 +26,13 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 
         public DataObjectBase(AttributesProvider attributes)
         {
-            Attributes = (attributes == null ? null : attributes()) ?? new DataObjectDecoratorAttributeBase[0];
+            Apply((attributes == null ? null : attributes()) ?? new DataObjectDecoratorAttributeBase[0]);
+        }
+
+        /// <summary>Takes the attributes: from the provider, or from the field when there is none.</summary>
+        protected internal virtual void Apply(DataObjectDecoratorAttributeBase[] attributes)
+        {
+            Attributes = attributes;
             Label = Attr<ConstantLabelAttribute>()?.Text ?? Attr<DynamicLabelAttribute>()?.Text;
             Help = Attr<ConstantHelpAttribute>()?.Text;
             IsVisible = Attr<NotVisibleAttribute>() == null;
@@ -35,7 +41,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             IsDeviceWritable = access == null || access.Writable;
         }
 
-        public DataObjectDecoratorAttributeBase[] Attributes { get; }
+        public DataObjectDecoratorAttributeBase[] Attributes { get; private set; }
 
         public T Attr<T>() where T : class { return Attributes.OfType<T>().FirstOrDefault(); }
 
@@ -55,6 +61,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         public bool IsPrintable { get; set; }
         public bool IsDeviceWritable { get; set; }
 
+        /// <summary>Valid for the user level in force (UserLevelValidityAttribute).</summary>
+        public bool IsValid { get { return Model == null || Model.IsValidForUser(this); } }
+
         /// <summary>What the dependencies of other data objects can see of this one.</summary>
         internal virtual string State()
         {
@@ -72,8 +81,11 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
     /// <summary>A data object with a typed value, default, unit, range and rule.</summary>
     public abstract class ValueDataObject : DataObjectBase, IEnumerationDataObject
     {
-        protected ValueDataObject(AttributesProvider attributes) : base(attributes)
+        protected ValueDataObject(AttributesProvider attributes) : base(attributes) { }
+
+        protected internal override void Apply(DataObjectDecoratorAttributeBase[] attributes)
         {
+            base.Apply(attributes);
             Unit = Attr<ConstantUnitAttribute>()?.Text ?? Attr<DynamicUnitAttribute>()?.Text;
             RangeAttributeBase range = Attr<RangeAttributeBase>();
             if (range != null) { MinValue = range.Min; MaxValue = range.Max; }
@@ -82,11 +94,11 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             IsBitEnumeration = Items is BitEnumItemsList;
         }
 
-        private readonly HashSet<int> _invalidItems = new HashSet<int>();
+        private HashSet<int> _invalidItems = new HashSet<int>();
 
         /// <summary>The enumeration list of an enumerated data object, or null.</summary>
-        public EnumItemsList Items { get; }
-        public bool IsBitEnumeration { get; }
+        public EnumItemsList Items { get; private set; }
+        public bool IsBitEnumeration { get; private set; }
 
         public EnumListItem GetCurrentItem() { return Items?.ByValue(System.Convert.ToUInt32(BoxedValue)) as EnumListItem; }
 
@@ -143,6 +155,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         public string Write(object value)
         {
             if (!IsDeviceWritable) return Tag + " is read-only";
+            if (Model != null && !Model.MayWrite(this)) return Tag + " needs user level " + Attr<UserLevelAttribute>().WriteLevel;
             string reason = Check(value);
             if (reason != null) return reason;
             SetValue(value);
@@ -168,8 +181,11 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
     {
         private T _value;
 
-        protected ValueDataObject(AttributesProvider attributes) : base(attributes)
+        protected ValueDataObject(AttributesProvider attributes) : base(attributes) { }
+
+        protected internal override void Apply(DataObjectDecoratorAttributeBase[] attributes)
         {
+            base.Apply(attributes);
             DefaultAttributeBase def = Attr<DefaultAttributeBase>();
             if (def != null) Default = Convert<T>(def.Value);
             _value = Default;

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Infrastructure.Logging;
 
@@ -51,7 +52,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             Root = root;
             IsOnline = online;
             Host = host ?? new HostInformation();
-            Host.UserInformation.UserLevel.Id.Value = 1;
+            Host.UserInformation.UserLevel.Id.Value = 2;   // a maintenance user until the host says otherwise
             Host.DatasetState.IsOfflineDataset.Value = !online;
             foreach (DataObjectBase hostObject in Host.Descendants().Concat(new[] { (DataObjectBase)Host })) hostObject.Model = this;
             Root.Model = this;
@@ -113,6 +114,25 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             return dependency;
         }
 
+        /// <summary>The user level in force at a path: LocalUserLevel by default, the host's with no parameter.</summary>
+        public long UserLevel(DataObjectBase obj, string path = null)
+        {
+            ValueDataObject level = (Resolve(obj, path ?? "Parameters.LocalUserLevel") ?? Host.UserInformation.UserLevel.Id) as ValueDataObject;
+            return Convert.ToInt64(level.BoxedValue);
+        }
+
+        public bool IsValidForUser(DataObjectBase obj)
+        {
+            UserLevelValidityAttribute validity = obj.Attr<UserLevelValidityAttribute>();
+            return validity == null || UserLevel(obj, validity.UserLevelPath) >= validity.Level;
+        }
+
+        public bool MayWrite(DataObjectBase obj)
+        {
+            UserLevelAttribute level = obj.Attr<UserLevelAttribute>();
+            return level == null || UserLevel(obj) >= level.WriteLevel;
+        }
+
         public AttributeDependency Add(DataObjectBase obj, System.Type type, string[] arguments)
         {
             AttributeDependency dependency = Create(obj, type, arguments);
@@ -170,9 +190,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             {
                 dependency.DoCalculate(new CalcInfo(this));
             }
-            catch (ArgumentMissingException e)
+            catch (Exception e)
             {
-                Log.Error(dependency, e.Message);
+                Log.Error(dependency, dependency.DataObject?.Tag + ": " + e.Message);
             }
             AttributeChecked(dependency.DataObject);
         }

@@ -17,6 +17,15 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     public class EDDBitEnumerated16DataObject : U16DataObject { public EDDBitEnumerated16DataObject(AttributesProvider attributes) : base(attributes) { } }
     public class EDDBitEnumerated32DataObject : U32DataObject { public EDDBitEnumerated32DataObject(AttributesProvider attributes) : base(attributes) { } }
 
+    /// <summary>
+    /// A GUI item: a button or entry that opens a host module, jumps to a menu or runs a method. It is
+    /// enabled while IsDeviceWritable.
+    /// </summary>
+    public class EDDGuiItemDataObject : DataObjectBase { public EDDGuiItemDataObject(AttributesProvider attributes) : base(attributes) { } }
+
+    /// <summary>The container of a wizard's pages and values.</summary>
+    public class WizardContainer : DataObjectContainerBase { }
+
     /// <summary>A menu: its items come from the class its value list attribute names.</summary>
     public class EDDMenuDataObject : DataObjectBase { public EDDMenuDataObject(AttributesProvider attributes) : base(attributes) { } }
 }

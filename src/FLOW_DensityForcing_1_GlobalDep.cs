@@ -1,0 +1,21 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Writable only while the locking state has neither the hardware lock (0x0100) nor the
+    /// software lock (0x0200) set.
+    /// </summary>
+    public class FLOW_DensityForcing_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDEnumerated16DataObject local = DataObject as EDDEnumerated16DataObject;
+            EDDBitEnumerated16DataObject lockingState = _arguments[0] as EDDBitEnumerated16DataObject;
+            calcInfo.CheckArgument(lockingState);
+            local.IsDeviceWritable = (lockingState.Value & 0x0100) != 0x0100 && (lockingState.Value & 0x0200) != 0x0200;
+            calcInfo.CheckAttribute(local, "Handling");
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Takes its unit from the current item of the mass flow unit selector.
+    /// </summary>
+    public class FLOW_MassFlow_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDFloatDataObject local = DataObject as EDDFloatDataObject;
+            EDDEnumerated16DataObject unitSelector = _arguments[0] as EDDEnumerated16DataObject;
+            calcInfo.CheckArgument(unitSelector);
+            var item = unitSelector.GetCurrentItem();
+            if (item != null) local.Unit = item.Description;
+            else Log.Error(this, "Current item is null! DataObject: " + unitSelector.Tag);
+            calcInfo.CheckAttribute(local, "Unit");
+            calcInfo.CheckAttribute(local, "Default");
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Takes its unit from the temperature unit selector and is shown and printed while a
+    /// temperature sensor is fitted (type not No, 32979).
+    /// </summary>
+    public class FLOW_Temperature_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDFloatDataObject local = DataObject as EDDFloatDataObject;
+            EDDEnumerated16DataObject unitSelector = _arguments[0] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject temperatureSensor = _arguments[1] as EDDEnumerated16DataObject;
+            calcInfo.CheckArgument(unitSelector);
+            var item = unitSelector.GetCurrentItem();
+            if (item != null) local.Unit = item.Description;
+            else Log.Error(this, "Current item is null! DataObject: " + unitSelector.Tag);
+            calcInfo.CheckAttribute(local, "Unit");
+            calcInfo.CheckAttribute(local, "Default");
+            calcInfo.CheckArgument(temperatureSensor);
+            bool visible = temperatureSensor.Value != 32979;
+            local.IsVisible = visible;
+            local.IsPrintable = visible;
+            calcInfo.CheckAttribute(local, "Validity");
+        }
+    }
+}

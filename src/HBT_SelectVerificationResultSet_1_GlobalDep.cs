@@ -1,0 +1,44 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Shown and printed while the verification software option (0x8000) is active on a product line
+    /// other than 0x0D04; writable while neither lock bit is set. Result set n (item n-1) is offered
+    /// once it holds a verification (date/time set and overall result not Not done, 33161); "No result
+    /// data set" (item 3) only while none does.
+    /// </summary>
+    public class HBT_SelectVerificationResultSet_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDEnumerated16DataObject local = DataObject as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject productLine = _arguments[0] as EDDEnumerated16DataObject;
+            EDDBitEnumerated16DataObject lockingState = _arguments[1] as EDDBitEnumerated16DataObject;
+            EDDBitEnumerated32DataObject swOptions = _arguments[2] as EDDBitEnumerated32DataObject;
+            calcInfo.CheckArgument(productLine);
+            calcInfo.CheckArgument(swOptions);
+            bool visible = (swOptions.Value & 0x8000) == 0x8000 && productLine.Value != 0x0D04;
+            local.IsVisible = visible;
+            local.IsPrintable = visible;
+            calcInfo.CheckAttribute(local, "Validity");
+            calcInfo.CheckArgument(lockingState);
+            local.IsDeviceWritable = (lockingState.Value & 0x0100) != 0x0100 && (lockingState.Value & 0x0200) != 0x0200;
+            calcInfo.CheckAttribute(local, "Handling");
+            bool anySet = false;
+            for (int i = 0; i < 3; i++)
+            {
+                EDDStringASCIIDataObject dateTime = _arguments[3 + i] as EDDStringASCIIDataObject;
+                EDDEnumerated16DataObject overallResult = _arguments[6 + i] as EDDEnumerated16DataObject;
+                calcInfo.CheckArgument(dateTime);
+                calcInfo.CheckArgument(overallResult);
+                bool done = overallResult.Value != 33161 && !string.IsNullOrWhiteSpace(dateTime.Value) && dateTime.Value.Trim() != "0";
+                local.SetItemValidity(i, done);
+                anySet |= done;
+            }
+            local.SetItemValidity(3, !anySet);
+            calcInfo.CheckAttribute(local, "EDDEnumerationlist");
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Event category 230 concerns the real-time clock: shown and printed only when
+    /// Dev_HasRealTimeClock_1 (argument 0) is not 0; writable only while the locking state
+    /// (argument 1) has neither bit 0x0100 nor bit 0x0200 set.
+    /// </summary>
+    public class HO_EventCategoryDateTimeIncorrect_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDEnumerated16DataObject local = DataObject as EDDEnumerated16DataObject;
+            EDDU8DataObject hasRealTimeClock = _arguments[0] as EDDU8DataObject;
+            EDDBitEnumerated16DataObject lockingState = _arguments[1] as EDDBitEnumerated16DataObject;
+            Log.Debug(this, "IsVisible Dependency: HasRealTimeClock");
+            calcInfo.CheckArgument(hasRealTimeClock);
+            local.IsVisible = hasRealTimeClock.Value != 0;
+            local.IsPrintable = local.IsVisible;
+            calcInfo.CheckAttribute(local, "Validity");
+            Log.Debug(this, "Parameter: HO_EventCategoryDateTimeIncorrect_1 start WriteProtection Dependency");
+            calcInfo.CheckArgument(lockingState);
+            local.IsDeviceWritable = (lockingState.Value & 0x0100) != 0x0100 && (lockingState.Value & 0x0200) != 0x0200;
+            calcInfo.CheckAttribute(local, "Handling");
+        }
+    }
+}

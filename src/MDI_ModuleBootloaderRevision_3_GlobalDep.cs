@@ -1,0 +1,26 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// MDI_ModuleBootloaderRevision_3 is shown and printed only while the module in slot 3 is available
+    /// (MDI_ModuleAvailable_3 not 0); the device reports it, so offline it stays read-only.
+    /// </summary>
+    public class MDI_ModuleBootloaderRevision_3_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            if (!calcInfo.IsParameterOnline(DataObject))
+            {
+                DataObject.IsDeviceWritable = false;
+                calcInfo.CheckAttribute(DataObject, "Handling");
+            }
+            EDDU8DataObject moduleAvailable = _arguments[0] as EDDU8DataObject;
+            calcInfo.CheckArgument(moduleAvailable);
+            DataObject.IsVisible = moduleAvailable.Value != 0;
+            DataObject.IsPrintable = moduleAvailable.Value != 0;
+            calcInfo.CheckAttribute(DataObject, "Validity");
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// The device itself reports whether the sensor measures conductivity: writable only online and
+    /// while locking bits 0x0100 and 0x0200 are both clear.
+    /// </summary>
+    public class MID_ConductivityAvailable_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDEnumerated16DataObject local = DataObject as EDDEnumerated16DataObject;
+            EDDBitEnumerated16DataObject lockingState = _arguments[0] as EDDBitEnumerated16DataObject;
+            calcInfo.CheckArgument(lockingState);
+            local.IsDeviceWritable = calcInfo.IsParameterOnline(local) && (lockingState.Value & 0x0100) != 0x0100 && (lockingState.Value & 0x0200) != 0x0200;
+            calcInfo.CheckAttribute(local, "Handling");
+        }
+    }
+}

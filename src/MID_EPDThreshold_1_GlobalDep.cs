@@ -1,0 +1,29 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Shown only while empty pipe detection is On (33122); writable only while locking bits 0x0100
+    /// and 0x0200 are clear.
+    /// </summary>
+    public class MID_EPDThreshold_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDFloatDataObject local = DataObject as EDDFloatDataObject;
+            EDDEnumerated16DataObject emptyPipeDetection = _arguments[0] as EDDEnumerated16DataObject;
+            EDDBitEnumerated16DataObject lockingState = _arguments[1] as EDDBitEnumerated16DataObject;
+            Log.Debug(this, "IsVisible Dependency: IsEPDOn");
+            calcInfo.CheckArgument(emptyPipeDetection);
+            bool visible = emptyPipeDetection.Value == 33122;
+            local.IsVisible = visible;
+            local.IsPrintable = visible;
+            calcInfo.CheckAttribute(local, "Validity");
+            calcInfo.CheckArgument(lockingState);
+            local.IsDeviceWritable = (lockingState.Value & 0x0100) != 0x0100 && (lockingState.Value & 0x0200) != 0x0200;
+            calcInfo.CheckAttribute(local, "Handling");
+        }
+    }
+}

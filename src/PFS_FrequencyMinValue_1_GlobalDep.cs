@@ -1,0 +1,55 @@
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Shown and printed in Frequency mode (33307) while a process variable is assigned (not Off,
+    /// 33004). Writable only while locking bits 0x0100 and 0x0200 of STD_LockingState_1 are both clear.
+    /// The unit is the one of the assigned process variable (SU_* selector; noise µV, coil current shot
+    /// time ms), as for the value at maximum frequency.
+    /// </summary>
+    public class PFS_FrequencyMinValue_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDFloatDataObject local = DataObject as EDDFloatDataObject;
+            EDDEnumerated16DataObject inputSelector = _arguments[1] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject operatingMode = _arguments[3] as EDDEnumerated16DataObject;
+            EDDBitEnumerated16DataObject lockingState = _arguments[4] as EDDBitEnumerated16DataObject;
+            calcInfo.CheckArgument(operatingMode);
+            calcInfo.CheckArgument(inputSelector);
+            bool visible = operatingMode.Value == 33307 && inputSelector.Value != 33004;
+            local.IsVisible = visible;
+            local.IsPrintable = visible;
+            calcInfo.CheckAttribute(local, "Validity");
+            calcInfo.CheckArgument(lockingState);
+            local.IsDeviceWritable = (lockingState.Value & 0x0100) != 0x0100 && (lockingState.Value & 0x0200) != 0x0200;
+            calcInfo.CheckAttribute(local, "Handling");
+            Log.Debug(this, "Unit Dependency changes Unit and Default");
+            int unitArgument = -1;
+            switch (inputSelector.Value)
+            {
+                case 32961: unitArgument = 2; break;
+                case 1132: case 1407: unitArgument = 0; break;
+                case 33122: unitArgument = 6; break;
+                case 33101: unitArgument = 5; break;
+                case 3428: local.Unit = new LocalizedString("DeviceModelResources", "microVolt_µV", "5f4e8e2c-0907-f1f7-37f3-f70f0b081ece", "µV", "UNIT"); break;
+                case 3429: local.Unit = new LocalizedString("DeviceModelResources", "milliSecond_ms", "5f9bab2c-0907-f1f7-37f3-f70f0b081ece", "ms", "UNIT"); break;
+            }
+            if (unitArgument >= 0)
+            {
+                EDDEnumerated16DataObject unitSelector = _arguments[unitArgument] as EDDEnumerated16DataObject;
+                calcInfo.CheckArgument(unitSelector);
+                EnumListItem unitItem = unitSelector.GetCurrentItem();
+                if (unitItem != null) local.Unit = unitItem.Description;
+                else Log.Error(this, "Current item is null! DataObject: " + unitSelector.Tag);
+            }
+            calcInfo.CheckAttribute(local, "Unit");
+            calcInfo.CheckAttribute(local, "Default");
+        }
+    }
+}

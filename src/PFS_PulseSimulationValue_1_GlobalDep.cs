@@ -1,0 +1,30 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// The number of simulated pulses: shown and printed in Pulse mode (32935) while the pulse
+    /// simulation is Down-counting value (32839). Writable only while locking bits 0x0100 and 0x0200 of
+    /// STD_LockingState_1 are both clear.
+    /// </summary>
+    public class PFS_PulseSimulationValue_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDU16DataObject local = DataObject as EDDU16DataObject;
+            EDDEnumerated16DataObject operatingMode = _arguments[0] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject simulationMode = _arguments[1] as EDDEnumerated16DataObject;
+            EDDBitEnumerated16DataObject lockingState = _arguments[2] as EDDBitEnumerated16DataObject;
+            calcInfo.CheckArgument(operatingMode);
+            calcInfo.CheckArgument(simulationMode);
+            bool visible = operatingMode.Value == 32935 && simulationMode.Value == 32839;
+            local.IsVisible = visible;
+            local.IsPrintable = visible;
+            calcInfo.CheckAttribute(local, "Validity");
+            calcInfo.CheckArgument(lockingState);
+            local.IsDeviceWritable = (lockingState.Value & 0x0100) != 0x0100 && (lockingState.Value & 0x0200) != 0x0200;
+            calcInfo.CheckAttribute(local, "Handling");
+        }
+    }
+}

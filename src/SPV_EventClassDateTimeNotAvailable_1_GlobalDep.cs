@@ -1,0 +1,27 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Diagnostic 231 exists only on a device with a real-time clock: shown and printed while
+    /// Dev_HasRealTimeClock_1 is not 0. Writable only while neither lock bit 0x0100 nor 0x0200 is set.
+    /// </summary>
+    public class SPV_EventClassDateTimeNotAvailable_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDEnumerated16DataObject local = DataObject as EDDEnumerated16DataObject;
+            EDDU8DataObject realTimeClock = _arguments[0] as EDDU8DataObject;
+            EDDBitEnumerated16DataObject lockingState = _arguments[1] as EDDBitEnumerated16DataObject;
+            calcInfo.CheckArgument(realTimeClock);
+            bool visible = realTimeClock.Value != 0;
+            local.IsVisible = visible;
+            local.IsPrintable = visible;
+            calcInfo.CheckAttribute(local, "Validity");
+            calcInfo.CheckArgument(lockingState);
+            local.IsDeviceWritable = (lockingState.Value & 0x0100) != 0x0100 && (lockingState.Value & 0x0200) != 0x0200;
+            calcInfo.CheckAttribute(local, "Handling");
+        }
+    }
+}
