@@ -10,12 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOfflineMenuContainer : HARTOfflineDeviceModelBase
     {
         #region Local Constants
-        /// <summary>
-        /// Supplies the user level at which the wizard entry becomes visible. As a static readonly
-        /// field, it can only be assigned by an initializer or the static constructor, so it is
-        /// fixed before any attribute list is built.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         #endregion
 
         /// <summary>

@@ -40,11 +40,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
 
-		/// <summary>
-		/// Every menu below that is limited by user level reads this one parameter path. Renaming
-		/// or mistyping it changes the access check for all of those menus at once.
-		/// </summary>
-		static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
 		// MenuItem Formats
 		static DataObjectDecoratorAttributeBase[] Offline_EndOfWizard_527275719_653708675_1_Attrs()
 		{
@@ -76,7 +71,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.CATEGORY_WINDOW),
 					new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ),
 					new DynamicEDDMenuValueListAttribute(typeof(Offline_System20_527517088_0_1_MenuItemsList), new[] { true, true, true, true, true, false, true }, new[] { true, true, true, true, true, false, true }),
-					new DependencyAttribute(typeof(Offline_System20_527517088_0_1_MenuItemsList_GlobalDep), new string[] {
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_System20_527517088_0_1_MenuItemsList_GlobalDep), new string[] {
 						"Parameters.MDI_ModuleAvailable_3"
 					}),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(

@@ -15,11 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 public partial class DatasetMasterOfflineMenuContainer : HARTOfflineDeviceModelBase
 {
-    /// <summary>
-    /// Every menu with a user-level rule passes this same level name, so changing it changes the
-    /// rule for all of them together. Only the number given next to it differs between menus.
-    /// </summary>
-    private static readonly string _String_Parameters_LocalUserLevel = @"User";
 
     /// <summary>
     /// Each factory returns a new array on every call, so a caller that changes the result does not

@@ -25,7 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         #region Class members
 
         // address for label texts defined in target language (local user level)
-        private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel_ActInstance";
         
         #endregion
 

@@ -10,13 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetMasterOfflineMenuContainer : HARTOfflineDeviceModelBase
     {
-        /// <summary>
-        /// Read by every UserLevelValidityAttribute in this file as its second argument. It is
-        /// static readonly and never assigned here, so it keeps whatever value the rest of the
-        /// partial class gives it, or null if nothing does, and every menu entry sees that same
-        /// value.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Each *_Attrs method builds a new array on every call, so callers never share one

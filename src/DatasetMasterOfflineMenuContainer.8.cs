@@ -46,12 +46,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOfflineMenuContainer : HARTOfflineDeviceModelBase
     {
         /// <summary>
-        /// Shared by every UserLevelValidityAttribute in this class as the parameter that holds the
-        /// current user level. It is static readonly and no initializer appears here, so any value
-        /// it has must come from elsewhere in the partial class.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-        /// <summary>
         /// The three ModuleInfo menus use NoConstraintsAttribute, where the NE107 menus below use
         /// EDDMenuConstraintAttribute. They carry no label and no user-level validity, so they are
         /// not filtered by user level the way the NE107 menus are.

@@ -16,8 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 ///<summary>This class represents the HART device DatasetMasterOfflineMenuContainer.
 /// </summary>
 public partial class DatasetMasterOfflineMenuContainer : HARTOfflineDeviceModelBase {
-    /// <summary> USERLEVEL User level of the logged in user</summary>
-    private static readonly String _String_Parameters_LocalUserLevel = "spParameters.UserLevel";
     
     /// <summary>
     /// Every event entry builds the same six attributes in the same order: menu constraint,

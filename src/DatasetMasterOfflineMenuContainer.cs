@@ -4,11 +4,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOfflineDeviceModelBase
     {
         
-        /// <summary>
-        /// Every user level check in this class reads this one parameter path. Renaming the
-        /// parameter means changing only this string.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
         
         /// <summary>
         /// This is the offline root page with its device image. It is a ROOT_MENU with a fixed item

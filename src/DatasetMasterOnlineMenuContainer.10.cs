@@ -203,8 +203,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(5)), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)), 
-		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(DeviceModel.DatasetMasterOnlineMenuContainer.Upload_Root_MenuItemsList), new bool[] {true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true}), 
-		new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DeviceModel.DatasetMasterOnlineMenuContainer.Upload_Root_MenuItemsList_GlobalDep))};}
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(DeviceModel.Upload_Root_MenuItemsList), new bool[] {true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true}), 
+		new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DeviceModel.Upload_Root_MenuItemsList_GlobalDep))};}
 
       #endregion
 
@@ -220,7 +220,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(5)), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)), 
-		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DeviceModel.DatasetMasterOnlineMenuContainer.PulseFrequencyState_Menu_Instance_1_MenuItemsList))};}
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DeviceModel.PulseFrequencyState_Menu_Instance_1_MenuItemsList))};}
 
       #endregion
       #region AtomicMenu_Standard_Menu_Instance_1_Attrs
@@ -234,7 +234,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(5)), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)), 
-		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DeviceModel.DatasetMasterOnlineMenuContainer.Standard_Menu_Instance_1_MenuItemsList))};}
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DeviceModel.Standard_Menu_Instance_1_MenuItemsList))};}
 
       #endregion
       #region AtomicMenu_HeartbeatTechnology_Menu_Instance_1_Attrs
@@ -247,7 +247,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(5)), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)), 
-		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DeviceModel.DatasetMasterOnlineMenuContainer.HeartbeatTechnology_Menu_Instance_1_MenuItemsList))};}
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DeviceModel.HeartbeatTechnology_Menu_Instance_1_MenuItemsList))};}
 
       #endregion
       #region AtomicMenu_MIDSensor_Menu_Instance_1_Attrs
@@ -261,7 +261,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(5)), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)), 
-		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DeviceModel.DatasetMasterOnlineMenuContainer.MIDSensor_Menu_Instance_1_MenuItemsList))};}
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DeviceModel.MIDSensor_Menu_Instance_1_MenuItemsList))};}
 
       #endregion
       #region AtomicMenu_Flow_Menu_Instance_1_Attrs
@@ -274,7 +274,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(5)), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)), 
-		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DeviceModel.DatasetMasterOnlineMenuContainer.Flow_Menu_Instance_1_MenuItemsList))};}
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DeviceModel.Flow_Menu_Instance_1_MenuItemsList))};}
 
       #endregion
       #region AtomicMenu_CurrentOutput_Menu_Instance_1_Attrs
@@ -287,7 +287,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(5)), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)), 
-		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DeviceModel.DatasetMasterOnlineMenuContainer.CurrentOutput_Menu_Instance_1_MenuItemsList))};}
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DeviceModel.CurrentOutput_Menu_Instance_1_MenuItemsList))};}
 
       #endregion
       #region AtomicMenu_Device_Menu_Instance_1_Attrs
@@ -300,7 +300,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(5)), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)), 
-		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DeviceModel.DatasetMasterOnlineMenuContainer.Device_Menu_Instance_1_MenuItemsList))};}
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DeviceModel.Device_Menu_Instance_1_MenuItemsList))};}
 
       #endregion
       #region AtomicMenu_TouchDisplay_Menu_Instance_1_Attrs
@@ -313,7 +313,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(5)), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)), 
-		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DeviceModel.DatasetMasterOnlineMenuContainer.TouchDisplay_Menu_Instance_1_MenuItemsList))};}
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DeviceModel.TouchDisplay_Menu_Instance_1_MenuItemsList))};}
 
       #endregion
       #region AtomicMenu_HARTOutput_Menu_Instance_1_Attrs
@@ -326,7 +326,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(5)), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)), 
-		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DeviceModel.DatasetMasterOnlineMenuContainer.HARTOutput_Menu_Instance_1_MenuItemsList))};}
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DeviceModel.HARTOutput_Menu_Instance_1_MenuItemsList))};}
 
       #endregion
       #region AtomicMenu_BlueConnect_Menu_Instance_1_Attrs
@@ -339,7 +339,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(5)), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)), 
-		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DeviceModel.DatasetMasterOnlineMenuContainer.BlueConnect_Menu_Instance_1_MenuItemsList))};}
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DeviceModel.BlueConnect_Menu_Instance_1_MenuItemsList))};}
 
       #endregion
       #region AtomicMenu_TotalInventoryCounter_Menu_Instance_1_Attrs
@@ -353,7 +353,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(5)), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)), 
-		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DeviceModel.DatasetMasterOnlineMenuContainer.TotalInventoryCounter_Menu_Instance_1_MenuItemsList))};}
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DeviceModel.TotalInventoryCounter_Menu_Instance_1_MenuItemsList))};}
 
       #endregion
       #region AtomicMenu_TotalInventoryCounter_Menu_Instance_2_Attrs
@@ -366,7 +366,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(5)), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)), 
-		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DeviceModel.DatasetMasterOnlineMenuContainer.TotalInventoryCounter_Menu_Instance_2_MenuItemsList))};}
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DeviceModel.TotalInventoryCounter_Menu_Instance_2_MenuItemsList))};}
 
       #endregion
       #region AtomicMenu_TotalInventoryCounter_Menu_Instance_3_Attrs
@@ -379,7 +379,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(5)), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)), 
-		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DeviceModel.DatasetMasterOnlineMenuContainer.TotalInventoryCounter_Menu_Instance_3_MenuItemsList))};}
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DeviceModel.TotalInventoryCounter_Menu_Instance_3_MenuItemsList))};}
 
       #endregion
       #region AtomicMenu_Supervision_Menu_Instance_1_Attrs
@@ -392,7 +392,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(5)), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)), 
-		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DeviceModel.DatasetMasterOnlineMenuContainer.Supervision_Menu_Instance_1_MenuItemsList))};}
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DeviceModel.Supervision_Menu_Instance_1_MenuItemsList))};}
 
       #endregion
       #region AtomicMenu_SystemUnit_Menu_Instance_1_Attrs
@@ -406,7 +406,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(5)), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)), 
-		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DeviceModel.DatasetMasterOnlineMenuContainer.SystemUnit_Menu_Instance_1_MenuItemsList))};}
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DeviceModel.SystemUnit_Menu_Instance_1_MenuItemsList))};}
 
       #endregion
       #region AtomicMenu_ModuleInfo_Menu_Instance_1_Attrs
@@ -420,7 +420,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(5)), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)), 
-		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DeviceModel.DatasetMasterOnlineMenuContainer.ModuleInfo_Menu_Instance_1_MenuItemsList))};}
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DeviceModel.ModuleInfo_Menu_Instance_1_MenuItemsList))};}
 
       #endregion
       #region AtomicMenu_ModuleInfo_Menu_Instance_2_Attrs
@@ -433,7 +433,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(5)), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)), 
-		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DeviceModel.DatasetMasterOnlineMenuContainer.ModuleInfo_Menu_Instance_2_MenuItemsList))};}
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DeviceModel.ModuleInfo_Menu_Instance_2_MenuItemsList))};}
 
       #endregion
       #region AtomicMenu_ModuleInfo_Menu_Instance_3_Attrs
@@ -446,7 +446,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(5)), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)), 
-		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DeviceModel.DatasetMasterOnlineMenuContainer.ModuleInfo_Menu_Instance_3_MenuItemsList))};}
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DeviceModel.ModuleInfo_Menu_Instance_3_MenuItemsList))};}
 
       #endregion
       #region AtomicMenu_Online_NE107_EmbeddedModule_Menu_AutoGenerated_Sensor_Attrs
@@ -463,8 +463,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(2)), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)), 
-		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(DeviceModel.DatasetMasterOnlineMenuContainer.Online_NE107_EmbeddedModule_Menu_AutoGenerated_Sensor_MenuItemsList), new bool[] {false}, new bool[] {false}), 
-		new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DeviceModel.DatasetMasterOnlineMenuContainer.Online_NE107_EmbeddedModule_Menu_AutoGenerated_Sensor_GlobalDep), new string[]{ "Parameters.HO_EventCategoryCoilBalance_1"}  ), 
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(DeviceModel.Online_NE107_EmbeddedModule_Menu_AutoGenerated_Sensor_MenuItemsList), new bool[] {false}, new bool[] {false}), 
+		new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DeviceModel.Online_NE107_EmbeddedModule_Menu_AutoGenerated_Sensor_GlobalDep), new string[]{ "Parameters.HO_EventCategoryCoilBalance_1"}  ), 
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Sensor", "91c4c3cc-b4cc-9fa3-cea2-312e30305f48", "Sensor", "NE107 Embedded Module"), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};}
 
@@ -484,8 +484,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(2)), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0)), 
-		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(DeviceModel.DatasetMasterOnlineMenuContainer.Online_NE107_EmbeddedModule_Menu_AutoGenerated_Electronic_MenuItemsList), new bool[] {false, false, false, false, false}, new bool[] {false, false, false, false, false}), 
-		new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DeviceModel.DatasetMasterOnlineMenuContainer.Online_NE107_EmbeddedModule_Menu_AutoGenerated_Electronic_GlobalDep), new string[]{ "Parameters.HO_EventCategoryDateTimeIncorrect_1", "Parameters.HO_EventCategoryDatTimeNotAvailable_1", "Parameters.HO_EventCategoryVerificationActive_1", "Parameters.HO_EventCategoryCoilSignal_1", "Parameters.HO_EventCategoryCoilElectrode_1", "Parameters.Dev_HasRealTimeClock_1", "Parameters.STD_SWOptionActiveOverview_1", "Parameters.Dev_ProductLineIdentifier_1"}  ), 
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(DeviceModel.Online_NE107_EmbeddedModule_Menu_AutoGenerated_Electronic_MenuItemsList), new bool[] {false, false, false, false, false}, new bool[] {false, false, false, false, false}), 
+		new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DeviceModel.Online_NE107_EmbeddedModule_Menu_AutoGenerated_Electronic_GlobalDep), new string[]{ "Parameters.HO_EventCategoryDateTimeIncorrect_1", "Parameters.HO_EventCategoryDatTimeNotAvailable_1", "Parameters.HO_EventCategoryVerificationActive_1", "Parameters.HO_EventCategoryCoilSignal_1", "Parameters.HO_EventCategoryCoilElectrode_1", "Parameters.Dev_HasRealTimeClock_1", "Parameters.STD_SWOptionActiveOverview_1", "Parameters.Dev_ProductLineIdentifier_1"}  ), 
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Electronics", "91c4c3cc-a6d3-9693-d3a2-a09c9993d248", "Electronics", "NE107 Embedded Module"), 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};}
 

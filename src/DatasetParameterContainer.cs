@@ -26,12 +26,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// Sequence_ChangeLoginCode_634535322_1736067739_1 is active in Online only
         /// </summary>
-        public WizardContainer Sequence_ChangeLoginCode_634535322_1736067739_1_Container;
+        public WizardContainer Sequence_ChangeLoginCode_634535322_1736067739_1_Container = new WizardContainer();
 
         /// <summary>
         /// Sequence_Commissioning20_653708675_1275191451_1 is active in Online only
         /// </summary>
-        public WizardContainer Sequence_Commissioning20_653708675_1275191451_1_Container;
+        public WizardContainer Sequence_Commissioning20_653708675_1275191451_1_Container = new WizardContainer();
 
         #endregion Child container instance definitions
 

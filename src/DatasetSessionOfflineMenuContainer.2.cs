@@ -23,12 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// </remarks>
 	public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase
 	{
-		/// <summary>
-		/// Shared by every UserLevelValidityAttribute in this class as the parameter name that
-		/// holds the active user level; it is static readonly, so any value it gets is fixed once
-		/// for the type and applies to all menus alike.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 		            
 		/// <summary>
 		/// The finish page of the wizard, shown as a table; like most menus here it is open to read

@@ -20,11 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase
     {
         #region GlobalStringConstants
-        /// <summary>
-        /// This is read once, when the type is first used, and shared by every user level attribute
-        /// in the class. A change to the local user level after that point is not reflected here.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel = global::CoDIA.Extension.EDDDataTypes.BasicTypes.EDDDevVar.GetLocalUserLevel();
         #endregion
         /// <summary>
         /// Each of these methods returns a new array on every call. Callers can therefore alter the

@@ -25,11 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase
     {
-        /// <summary>
-        /// Passed as the second argument of every UserLevelValidityAttribute in this class, so all
-        /// menus check their required level against the same source.
-        /// </summary>
-        static readonly string _String_Parameters_LocalUserLevel;
 
         #region Offline
         // Offline_Diagnostics20_994909442_0_1 is of type MENU_TYPE

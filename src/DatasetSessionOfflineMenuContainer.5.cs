@@ -9,11 +9,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase
     {
-        /// <summary>
-        /// Every page's UserLevelValidityAttribute in this class reads this one field, so changing
-        /// its value or how it is set changes the visibility check for all the pages below at once.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Each *_Attrs method builds a new attribute array on every call, so callers never share

@@ -24,11 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetSessionOfflineMenuContainer: HARTOfflineSessionBase
 	{
 		/// <summary>
-		/// Every page below passes this field as the second argument to UserLevelValidityAttribute.
-		/// Only the first argument, the numeric level, differs from page to page.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
-		/// <summary>
 		/// Each *_Attrs method returns a new array on every call. A caller that changes one result
 		/// does not affect later calls.
 		/// </summary>

@@ -20,7 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// at once. The help pages and ModuleInfo menus carry no level attribute, so this value
         /// does not affect them.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
+        private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
 
         #region ModuleInfo_Menu_Instance_1 Metadata container
 

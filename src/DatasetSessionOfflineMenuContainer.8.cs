@@ -20,12 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         #endregion
 
         #region Const String Arrays for Attributes
-        /// <summary>
-        /// Resolved once, when the type is first initialised, and shared by every
-        /// UserLevelValidityAttribute below. If the repository lookup returns no entry, reading
-        /// Idref throws during type initialisation, and none of these menus can then be built.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel = EDDDataRepository.RepoRef(_Parameters_LocalUserLevel).Idref;
         #endregion
 
         #region Record Attribute Arrays
@@ -44,7 +38,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WINDOW), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_442_Record_HO_EventCategoryRangeFrequencyOut_1_MenuItemsList)), 
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.Offline_442_Record_HO_EventCategoryRangeFrequencyOut_1_MenuItemsList)), 
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "442FrequencyOutputFaulty", "e03a383d-0b10-a9d7-4702-171d959ec2c1", "442Frequency output faulty", "Event"), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
                 };
@@ -63,7 +57,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_442_Record_HO_EventCategoryRangeFrequencyOut_Helparea_1_MenuItemsList))
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.Offline_442_Record_HO_EventCategoryRangeFrequencyOut_Helparea_1_MenuItemsList))
                 };
         }
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_443_Record_HO_EventCategoryRangePulseOut_1_Attrs()
@@ -75,7 +69,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WINDOW), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_443_Record_HO_EventCategoryRangePulseOut_1_MenuItemsList)), 
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.Offline_443_Record_HO_EventCategoryRangePulseOut_1_MenuItemsList)), 
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "443PulseOutputXFaulty", "07391c13-f611-d0f4-4e9c-a4937fa5d3b8", "443Pulse output @1 faulty", "Event"), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
                 };
@@ -92,7 +86,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_443_Record_HO_EventCategoryRangePulseOut_Helparea_1_MenuItemsList))
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.Offline_443_Record_HO_EventCategoryRangePulseOut_Helparea_1_MenuItemsList))
                 };
         }
         /// <summary>
@@ -108,7 +102,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WINDOW), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_832_Record_HO_EventCategoryElecTempHigh_1_MenuItemsList)), 
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.Offline_832_Record_HO_EventCategoryElecTempHigh_1_MenuItemsList)), 
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "832SensorElectronicsTemperatureTooHigh", "6aab9b90-7773-0f60-806c-120e08e72d22", "832Sensor electronics temperature too high", "Event"), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
                 };
@@ -125,7 +119,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_832_Record_HO_EventCategoryElecTempHigh_Helparea_1_MenuItemsList))
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.Offline_832_Record_HO_EventCategoryElecTempHigh_Helparea_1_MenuItemsList))
                 };
         }
         /// <summary>
@@ -140,7 +134,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WINDOW), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_833_Record_HO_EventCategoryElecTempLow_1_MenuItemsList)), 
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.Offline_833_Record_HO_EventCategoryElecTempLow_1_MenuItemsList)), 
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "833SensorElectronicsTemperatureTooLow", "6aab9b90-7773-1466-9004-120e08e72d22", "833Sensor electronics temperature too low", "Event"), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
                 };
@@ -156,7 +150,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_833_Record_HO_EventCategoryElecTempLow_Helparea_1_MenuItemsList))
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.Offline_833_Record_HO_EventCategoryElecTempLow_Helparea_1_MenuItemsList))
                 };
         }
         /// <summary>
@@ -171,7 +165,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WINDOW), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_834_Record_HO_EventCategoryFluidTempHigh_1_MenuItemsList)), 
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.Offline_834_Record_HO_EventCategoryFluidTempHigh_1_MenuItemsList)), 
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "834ProcessTemperatureTooHigh", "fe35293f-fa0f-daf2-37f3-0403eb0d1b16", "834Process temperature too high", "Event"), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
                 };
@@ -187,7 +181,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_834_Record_HO_EventCategoryFluidTempHigh_Helparea_1_MenuItemsList))
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.Offline_834_Record_HO_EventCategoryFluidTempHigh_Helparea_1_MenuItemsList))
                 };
         }
         /// <summary>
@@ -201,7 +195,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WINDOW), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_835_Record_HO_EventCategoryFluidTempLow_1_MenuItemsList)), 
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.Offline_835_Record_HO_EventCategoryFluidTempLow_1_MenuItemsList)), 
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "835ProcessTemperatureTooLow", "fe35293f-fa0f-dbf2-37f3-0403ef132bad", "835Process temperature too low", "Event"), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
                 };
@@ -217,7 +211,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_835_Record_HO_EventCategoryFluidTempLow_Helparea_1_MenuItemsList))
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.Offline_835_Record_HO_EventCategoryFluidTempLow_Helparea_1_MenuItemsList))
                 };
         }
         /// <summary>
@@ -233,7 +227,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WINDOW), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_842_Record_HO_EventCategoryFlowMonitoring_1_MenuItemsList)), 
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.Offline_842_Record_HO_EventCategoryFlowMonitoring_1_MenuItemsList)), 
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "842ProcessValueAboveLimit", "fd3a290e-fb0b-d9e5-1e09-02fc18a3b5a9", "842Process value above limit", "Event"), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
                 };
@@ -249,7 +243,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_842_Record_HO_EventCategoryFlowMonitoring_Helparea_1_MenuItemsList))
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.Offline_842_Record_HO_EventCategoryFlowMonitoring_Helparea_1_MenuItemsList))
                 };
         }
         /// <summary>
@@ -264,7 +258,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WINDOW), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_937_Record_HO_EventCategoryCoilSymmetry_1_MenuItemsList)), 
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.Offline_937_Record_HO_EventCategoryCoilSymmetry_1_MenuItemsList)), 
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "937SensorSymmetry", "fe2a383f-149a-6883-c49e-a49da283d8b5", "937Sensor symmetry", "Event"), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
                 };
@@ -280,7 +274,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_937_Record_HO_EventCategoryCoilSymmetry_Helparea_1_MenuItemsList))
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.Offline_937_Record_HO_EventCategoryCoilSymmetry_Helparea_1_MenuItemsList))
                 };
         }
         /// <summary>
@@ -295,7 +289,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WINDOW), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_938_Record_HO_EventCategoryCoilNotStable_1_MenuItemsList)), 
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.Offline_938_Record_HO_EventCategoryCoilNotStable_1_MenuItemsList)), 
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "938EMCInfluence", "002829cc-9a9a-6975-ac73-7a9c969cd4ad", "938EMC interference", "Event"), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
                 };
@@ -311,7 +305,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_938_Record_HO_EventCategoryCoilNotStable_Helparea_1_MenuItemsList))
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.Offline_938_Record_HO_EventCategoryCoilNotStable_Helparea_1_MenuItemsList))
                 };
         }
         /// <summary>
@@ -325,7 +319,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WINDOW), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_961_Record_HO_EventCategoryElectrodeVoltage_1_MenuItemsList)), 
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.Offline_961_Record_HO_EventCategoryElectrodeVoltage_1_MenuItemsList)), 
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "961ElectrodePotentialOutOfSpecification", "4797a198-7275-2d4b-a154-7817f106171e", "961Electrode potential out of specification", "Event"), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
                 };
@@ -341,7 +335,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_961_Record_HO_EventCategoryElectrodeVoltage_Helparea_1_MenuItemsList))
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.Offline_961_Record_HO_EventCategoryElectrodeVoltage_Helparea_1_MenuItemsList))
                 };
         }
         /// <summary>
@@ -356,7 +350,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WINDOW), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_962_Record_HO_EventCategoryDensityMonitoring_1_MenuItemsList)), 
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.Offline_962_Record_HO_EventCategoryDensityMonitoring_1_MenuItemsList)), 
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "962EmptyPipe", "91c4c3cc-9a9d-6375-cca0-a5a78099cfad", "962Pipe empty", "Event"), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
                 };
@@ -372,7 +366,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_962_Record_HO_EventCategoryDensityMonitoring_Helparea_1_MenuItemsList))
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.Offline_962_Record_HO_EventCategoryDensityMonitoring_Helparea_1_MenuItemsList))
                 };
         }
         /// <summary>
@@ -399,16 +393,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_Commissioning20_WizardStartPage_0_1_Attrs()
         {
-            // The label identifier comes from the shared constant _String__199 instead of an
-            // inline literal, unlike every other label here. The style is the string
-            // "WizardStartPage", which must match the name the framework expects.
+            // The style is the string "WizardStartPage", which must match the name the framework
+            // expects.
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("WizardStartPage"), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ALL), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_Commissioning20_WizardStartPage_0_1_MenuItemsList)), 
-                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Commissioning", _String__199, "Commissioning", "wizard start page"), 
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.Offline_Commissioning20_WizardStartPage_0_1_MenuItemsList)), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Commissioning", "", "Commissioning", "wizard start page"), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
                 };
         }

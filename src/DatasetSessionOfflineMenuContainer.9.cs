@@ -13,10 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetSessionOfflineMenuContainer: HARTOfflineSessionBase 
     {
-        /// <summary>
-        /// Never assigned here, so it stays null unless set in another part of this partial class.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Builds a fresh attribute array on each call, so callers never share one array. Together

@@ -10,11 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase
     {
-        /// <summary>
-        /// Passed as the second argument to every UserLevelValidityAttribute in this file, next to
-        /// the numeric level, so it must be set before any of these attribute factories runs.
-        /// </summary>
-        private static readonly String _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// The root page shows the device image and uses Submenu style with Offline access. Its

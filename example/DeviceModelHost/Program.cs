@@ -8,6 +8,7 @@ using System.Reflection;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using ZenbeFen.Components.CoDIA.DeviceModel;
 
 namespace DeviceModelHost
@@ -63,6 +64,7 @@ namespace DeviceModelHost
                 case "set": Set(name, words.Length > 2 ? words[2] : ""); break;
                 case "userlevel": UserLevel(name); break;
                 case "run": Run(name); break;
+                case "menu": Menu(name); break;
                 default: _out.WriteLine("unknown command: " + words[0]); break;
             }
             return true;
@@ -154,6 +156,49 @@ namespace DeviceModelHost
             _model.Host.UserInformation.UserLevel.Id.Value = int.Parse(level);
             _out.WriteLine("user level " + level + ", LocalUserLevel " + _model.UserLevel(Parameters));
             ShowChanges(before, null);
+        }
+
+        /// <summary>The menu tree of the device model and of the session, or one menu of either.</summary>
+        private void Menu(string name)
+        {
+            foreach (DataObjectModel model in new[] { _model, _sessionModel })
+            {
+                DataObjectBase start = name == null ? model.Root.Children.OfType<EDDMenuDataObject>().FirstOrDefault(m => m.Tag.EndsWith("RootPageWithDeviceImage")) : model.Root.Find(name);
+                if (start == null) continue;
+                _out.WriteLine(model == _sessionModel ? "session:" : "device model:");
+                ShowMenuItem(start, 1, new HashSet<DataObjectBase>());
+            }
+        }
+
+        private void ShowMenuItem(DataObjectBase item, int depth, HashSet<DataObjectBase> path)
+        {
+            string indent = new string(' ', 2 * depth);
+            EDDMenuDataObject menu = item as EDDMenuDataObject;
+            if (menu == null)
+            {
+                string module = item.Attr<OpenModuleAttribute>()?.Module, jump = item.Attr<JumpToMenuAttribute>()?.Menu;
+                if (item is EDDImageDataObject image) { if (image.IsShown) _out.WriteLine(indent + "[image " + image.File + "]"); }
+                else if (item is ValueDataObject value) _out.WriteLine(indent + (item.Label?.Text ?? item.Tag) + ": " + value.Display + " " + value.Unit);
+                else _out.WriteLine(indent + "[" + (item.Label?.Text ?? item.Tag) + "]" + (module != null ? " opens module " + module : "") + (jump != null ? " shows menu " + jump : ""));
+                return;
+            }
+            if (menu.Style == "HELPPAGE")
+            {
+                _out.WriteLine(indent + "help: " + string.Join(" ", menu.Items.Select(i => i.Help?.Text ?? i.Label?.Text)));
+                return;
+            }
+            _out.WriteLine(indent + (menu.Label?.Text ?? menu.Tag) + " (" + menu.Tag + ")");
+            if (!path.Add(menu)) return;
+            int position = 0, step = 0;
+            foreach (string itemPath in menu.ItemPaths)
+            {
+                DataObjectBase child = _model.Resolve(menu, itemPath) ?? menu.Model.Resolve(menu, itemPath);
+                bool valid = menu.IsItemValid(position++) && child != null && child.IsValid;
+                if (!valid) continue;
+                if (menu.Attr<DynamicEDDMenuValueListAttribute>()?.SequenceContainer != null) _out.WriteLine(indent + "  step " + ++step + ":");
+                ShowMenuItem(child, depth + 1, path);
+            }
+            path.Remove(menu);
         }
 
         private void Run(string name)

@@ -233,13 +233,30 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects
 
 namespace CoDIA.Extension.EDDDataTypes
 {
+    /// <summary>The menu styles the device model names; the host shows every one as a menu.</summary>
     public enum EnumMenuStyle
     {
-        ROOT_MENU, SUB_MENU, SUBMENU, Submenu, Menu, WINDOW, Window, DATA, METHOD, PAGE, RECORD, SEQUENCE, VIEW, Wizard, Wizzard,
-        WizardStartPage, ADVANCED_COLLECTION, CATEGORY_WINDOW, Chapter, MenuStateChange, OPERATING, Refrence, Simple, System_Chapter, System_Root
+        ADVANCED_COLLECTION, ARRAY, CATEGORY_WINDOW, COLLECTIONSIMPLE, Chapter, Collection, CompoundObject,
+        ContentHidePagesMenu, DATA, DOMENU, DOVARIABLE_LIST, DO_RECORD, Dashboard, DataSet, Device, File, GRID,
+        Graph_Axes_Number_Generic, Group, GroupItem, HELPCOLLECTIONNORMAL, INTERACTION, Item_Menu, LIST, List, MENU,
+        MENUITEM, MENU_FORM, MENU_GROUP, MENU_PAGE, MENU_PANELS, MENU_QUICKKEY, MENU_REFERENCE, MENU_SUBMENU,
+        MENU_VERTICAL, METHOD, MIX, Manual, ManualChapter, Menu, MenuGroup, MenuItemsList, MenuLevel_1,
+        MenuStateChange, MenuStyleChapterContainer, MenuStyleListMenu, MenuStyleMenu, MenuStyleMessageMenu,
+        MenuStyleMethod, MenuStylePageWithOkClose, MenuStyleSequenceMenu, Method, MethodGraphic, MethodOutputData,
+        MethodOutputFormat, MethodOutputText, OPERATING, OTHER, Overview, PAGE, Page, PageMenu, Panel,
+        ParameterMultiValueList, ParameterValueWithUnitArea, Qualifier, RECORD, ROOT_MENU, ROWSTRUCTURE, Record,
+        Refrence, SEQUENCE, STYLE_MENUAGGREGATION, STYLE_MENULIST, STYLE_TAB, SUBMENU, SUB_MENU, SequenceMenu,
+        Simple, SubMenu, Sub_Menu_With_Form, Submenu, System_Chapter, System_Root, TABLE, TabControl, Table,
+        Unspecified, VIEW, WINDOW, WINDOWSCHEME, WIZARD, Window, Wizard, WizardPage, WizardStartPage, Wizzard, Xml
     }
 
-    public enum EnumMenuMethodAccess { NONE, None, READ, Read, READ_ONLY, READ_WRITE, Read_Write, View, ALL, Pushbutton, Alternate }
+    public enum EnumMenuMethodAccess
+    {
+        ACCESS_MAIN, ALL, Alternate, App_Dev, Closed, DEFAULT_ACCESS, Default, In, MENU_READ_ONLY,
+        MenuAccessReadWrite, MethodAccessNotRestricted, NONE, None, Offline, Online, Pushbutton, READ, READONLY,
+        READ_ONLY, READ_PARAMETERS, READ_WRITE, Read, ReadOnly, ReadWrite, ReadWriteAllowed, Read_Write, UNKNOWN,
+        ValueGlobal, View, WithoutMethod, Write
+    }
 }
 
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
@@ -391,4 +408,13 @@ namespace CoDIA.Infrastructure
 namespace CoDIA.Extension.DataTypes.CodiaDataTypes
 {
     public static class UserLevelType { public const int Operator = 1, Maintenance = 2, Expert = 3; }
+}
+
+namespace CoDIA.Extension.EDDDataTypes
+{
+    public static class EDDMenuStyle
+    {
+        /// <summary>A menu that a plug-in of the host draws.</summary>
+        public static string PLUGIN(params string[] plugin) { return "PLUGIN " + string.Join(" ", plugin); }
+    }
 }

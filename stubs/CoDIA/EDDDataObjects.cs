@@ -26,6 +26,4 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     /// <summary>The container of a wizard's pages and values.</summary>
     public class WizardContainer : DataObjectContainerBase { }
 
-    /// <summary>A menu: its items come from the class its value list attribute names.</summary>
-    public class EDDMenuDataObject : DataObjectBase { public EDDMenuDataObject(AttributesProvider attributes) : base(attributes) { } }
 }
