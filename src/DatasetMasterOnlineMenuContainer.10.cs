@@ -33,13 +33,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
     {
 
-      /// <summary>
-      /// Read by both NE107 status menus, which pass it together with level 1 to
-      /// UserLevelValidityAttribute. Being static readonly, it can be set only by a static
-      /// initializer or the static constructor of this class. The Attrs methods read whatever value
-      /// it holds at the time they run.
-      /// </summary>
-      private static readonly string _String_Parameters_LocalUserLevel;
 
       #region AtomicMenu_DisplayChapter_671197743_653708675_1_Progress_Image_Attrs
 

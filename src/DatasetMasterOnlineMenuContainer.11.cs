@@ -14,12 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
 	{
-		/// <summary>
-		/// Every page here except the help pages passes this field to UserLevelValidityAttribute
-		/// together with level 1, so the pages all rely on the same user-level parameter. Renaming
-		/// or reassigning it affects every menu in this class at once.
-		/// </summary>
-		static readonly string _String_Parameters_LocalUserLevel;
 
 		/// <summary>
 		/// Builds the attributes for the NE107 configuration page. Its items come from a dynamic

@@ -10,12 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
 	{
-		/// <summary>
-		/// Every event page, the print page and the wizard start pages below hand this field to
-		/// UserLevelValidityAttribute with level 1. Changing which parameter it names changes
-		/// visibility for all of them together.
-		/// </summary>
-		private static readonly String _String_Parameters_LocalUserLevel;
 		// DatasetMasterOnlineMenuContainer => Online => _832_Record_HO_EventCategoryElecTempHigh => _Helparea_1
 		private static DataObjectDecoratorAttributeBase[] Online_832_Record_HO_EventCategoryElecTempHigh_Helparea_1_Attrs()
 		{

@@ -20,14 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetMasterOnlineMenuContainer: HARTOnlineDeviceModelBase
 	{
-		/// <summary>
-		/// Every page in this file passes this field as the second argument to
-		/// UserLevelValidityAttribute, so it is the source the required levels below are checked
-		/// against. It is static readonly and not assigned in this file, so its value must be set
-		/// in a static initializer of another part of this partial class before any of the
-		/// attribute arrays are built.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 /// <summary>
 /// A list menu with a fixed set of items. It needs level 3, the same level as Recalibration.
 /// </summary>

@@ -21,14 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 				
         
-		/// <summary>
-		/// Built once, when the type is first used, so CoreService.DataUniverse must already be set
-		/// up by then. The format puts Parameters.Name first, then the delimiter twice, then
-		/// "LocalUserLevel". With a delimiter D the result reads Name, D, D, LocalUserLevel. Every
-		/// UserLevelValidityAttribute in this class checks its level against the parameter at this
-		/// path.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel = String.Format("{1}{0}{0}{2}", CoreService.DataUniverse.NameSpace.Delimiter, Parameters.Name, "LocalUserLevel");
 		
 			#region IDictionary Initializations ---------------------------------
 		        

@@ -8,12 +8,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
     
     public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase {
-        /// <summary>
-        /// Every menu node in this part passes this same string as the second argument of its
-        /// user-level rule, so changing it affects every node at once. Only the numeric level
-        /// differs between nodes.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         /// <summary>
         /// Builds the attribute set for the "Process parameters" node. Each call returns a new

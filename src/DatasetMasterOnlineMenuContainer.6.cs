@@ -18,13 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOnlineMenuContainer
         : HARTOnlineDeviceModelBase
     {
-        /// <summary>
-        /// Shared by every UserLevelValidityAttribute in this file as its second argument, so one
-        /// value applies the same local user level rule to all menus and help pages here. It is
-        /// static readonly, so it can only be set by a field initializer or a static constructor of
-        /// this partial class.
-        /// </summary>
-        private readonly static string _String_Parameters_LocalUserLevel;
         
         
         /// <summary>

@@ -12,12 +12,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
 	{
 		/// <summary>
-		/// This one parameter path is shared by every page's UserLevelValidityAttribute below. If
-		/// it is renamed, all pages change together, and it must still match the parameter that
-		/// holds the local user level.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
-		/// <summary>
 		/// A vertical page open from user level 1. Unlike most pages in this class, it has no
 		/// separate help page.
 		/// </summary>

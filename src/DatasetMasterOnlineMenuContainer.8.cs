@@ -23,13 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
   public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
   {
-    /// <summary>
-    /// Never assigned in this file, so unless another part of this partial class sets it, it keeps
-    /// the default null that every UserLevelValidityAttribute below receives as its second
-    /// argument. It is shared by all menus here, so one assignment affects every menu's user level
-    /// check.
-    /// </summary>
-    private static readonly string _String_Parameters_LocalUserLevel;
 
     /// <summary>
     /// Help pages use the string style "HELPPAGE" instead of an EnumMenuStyle value. Each help page

@@ -6,12 +6,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
 	{
 
-		/// <summary>
-		/// Every menu's UserLevelValidityAttribute takes this field as its second argument, next to
-		/// a numeric level. It is shared by all pages here, so replacing it changes the level check
-		/// for every menu at once.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 
 		#region Module Display
 		/// <summary>

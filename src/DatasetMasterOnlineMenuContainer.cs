@@ -11,13 +11,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
 	{
-		/// <summary>
-		/// Every page that carries a UserLevelValidityAttribute passes this field as its second
-		/// argument, so all of them compare against the same parameter. Because it is static
-		/// readonly, it can only be given a value in a static initializer or static constructor of
-		/// this class. The attribute arrays read whatever it holds when each method runs.
-		/// </summary>
-		static readonly string _String_Parameters_LocalUserLevel ;
         /// <summary>
         /// Root page shown with the device image, using the menu-list style. Its items come from
         /// OnlineRootPageWithDeviceImage_MenuItemsList. It has no UserLevelValidityAttribute, so no

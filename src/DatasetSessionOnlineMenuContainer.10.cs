@@ -34,12 +34,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// </summary>
 	public partial class DatasetSessionOnlineMenuContainer : HARTOnlineSessionBase
 	{
-		/// <summary>
-		/// This is the user-level parameter name shared by every UserLevelValidityAttribute in this
-		/// region. It is static readonly and is not set in this file, so it must be assigned
-		/// elsewhere in the partial class before any of these arrays are built.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 
 		#region "Online 'LocalUserLevel' Menu Definition"
 

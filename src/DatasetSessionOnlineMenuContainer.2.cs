@@ -1,5 +1,4 @@
 using Common = CoDIA.DeviceApplicationModules.HART.Common;
-using System.Runtime.CompilerServices;
 
 using CoDIA.ObjectModel;
 using CoDIA.BasicDataTypes;
@@ -40,13 +39,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		#region baseAttributes for Datasets and Sequences
 
-		/// <summary>
-		/// Every UserLevelValidityAttribute below names this field as the parameter that holds the
-		/// current user level. No initializer or assignment to it appears in this file, so these
-		/// attributes only work if it is set elsewhere in the class.
-		/// </summary>
-		private static readonly string 
-			_String_Parameters_LocalUserLevel;
 		/// <summary>
 		/// Each *_Attrs method returns a new array on every call, so callers never share one
 		/// attribute instance between calls. Across all these menus the first four entries follow

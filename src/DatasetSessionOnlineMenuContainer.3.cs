@@ -33,13 +33,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetSessionOnlineMenuContainer : HARTOnlineSessionBase
     {
 		#region menu-specific and common attributes
-		/// <summary>
-		/// Every menu that carries a UserLevelValidityAttribute passes this field as its second
-		/// argument, so changing it affects every gated menu in this container at once. It is
-		/// static readonly, so any assignment belongs in a static initializer or static constructor
-		/// of this partial class.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 
 		/// <summary>
 		/// Commissioning is the only menu here whose item list is dynamic. The

@@ -14,12 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             HARTOnlineSessionBase
     {
 
-        /// <summary>
-        /// Passed as the second argument of every UserLevelValidityAttribute below. A static
-        /// readonly field with no initializer stays null unless another part of this partial class
-        /// assigns it in a static constructor, so check that before relying on it.
-        /// </summary>
-        static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Each *_Attrs method returns a new array on every call, describing one online menu node.

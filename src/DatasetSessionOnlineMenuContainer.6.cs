@@ -26,13 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 
 	public partial class DatasetSessionOnlineMenuContainer : HARTOnlineSessionBase {
-		/// <summary>
-		/// Shared by every UserLevelValidityAttribute below as the parameter the numeric minimum
-		/// level is checked against. No initializer is shown, so its value comes from the rest of
-		/// the partial class; if it stays null, every menu in this file is tied to a null parameter
-		/// name.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 
 		// -----------------------------------------------------------------------------------
 		// Applies to Variable: ElectrodeCleaningCircuitry

@@ -24,12 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   {
     #region ' Object-local constants and variables '
 
-    /// <summary>
-    /// Name of the parameter that holds the local user level. Every UserLevelValidityAttribute
-    /// below checks its minimum level against this parameter, so all menus in this class share one
-    /// user-level source.
-    /// </summary>
-    private static readonly string _String_Parameters_LocalUserLevel;
 
     #endregion ' Object-local constants and variables '
 

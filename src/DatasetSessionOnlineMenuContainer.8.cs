@@ -14,12 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
     public partial class DatasetSessionOnlineMenuContainer : HARTOnlineSessionBase
     {
-        /// <summary>
-        /// Every menu below passes this same field as the second argument of
-        /// UserLevelValidityAttribute. All menus therefore check their level against one shared
-        /// source, and only the short number differs per menu.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         private static DataObjectDecoratorAttributeBase[] Online_ModuleInfoDisplay_1905548357_1827902255_1_Attrs()
         {
             // This is the only menu here at user level 2. It is an Item_Menu, so its entries come

@@ -32,11 +32,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetSessionOnlineMenuContainer : HARTOnlineSessionBase
     {
-        /// <summary>
-        /// Passed as the second argument of every UserLevelValidityAttribute in this file, always
-        /// next to level 1, so all labelled entries here share one user-level source.
-        /// </summary>
-        private static readonly String _String_Parameters_LocalUserLevel;
         
         /// <summary>
         /// Builds the "Configuration" panel of the NE107 embedded module. Unlike the record

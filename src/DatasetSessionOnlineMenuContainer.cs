@@ -22,13 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetSessionOnlineMenuContainer : HARTOnlineSessionBase
     {
-        /// <summary>
-        /// Path of the local user level parameter handed to every UserLevelValidityAttribute in
-        /// this file. It is static readonly and has no initializer here, so it has to be assigned
-        /// before any of the attribute factories run, or each validity check receives null instead
-        /// of a parameter path.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Root page shown in panel style. It shares the Promag10_Online resource key and the

@@ -1,3 +1,4 @@
+using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
@@ -18,12 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetSessionOnlineMenuContainer : HARTOnlineSessionBase 
 	{
-		/// <summary>
-		/// Both embedded-module groups read the user level from this single path. Renaming the
-		/// parameter therefore needs only this one change, and it keeps the two groups checking the
-		/// same value.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel = @"Parameters.LocalUserLevel";
 		
 		#region View Functions for DisplayChapter_671197743
 		

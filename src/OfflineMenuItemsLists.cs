@@ -170,7 +170,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public MenuItemsList GetList()
         {
             return new MenuItemsList(
-                "Offline_DateTimeRealTimeClock_HelpArea_329537306_46131908_1");
+                "Offline_DateTimeRealTimeClock_HelpArea_329537306_46131908_1",
+                "Parameters.Local_SetSystemDateTimeUTC_1");
         }
     }
 

@@ -4,14 +4,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     
     public partial class DatasetSessionOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOnlineSessionBase
     {
-        /// <summary>
-        /// This field is passed as the second argument to every UserLevelValidityAttribute in this
-        /// class, so all menus below evaluate their minimum level against the same value. Changing
-        /// what it holds changes access for every menu at once, not just one. It is static and
-        /// readonly, so it can only be set in its declaration or a static constructor of this
-        /// partial class.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
     
         ///<summary>
         ///<![CDATA[ Identifies menu container 'Online_ImportExport_1390221805_1275191451_1' ]]>

@@ -9,6 +9,8 @@ using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+using HartDevice;
 using ZenbeFen.Components.CoDIA.DeviceModel;
 
 namespace DeviceModelHost
@@ -18,8 +20,9 @@ namespace DeviceModelHost
         private readonly TextWriter _out;
         private readonly Dataset _dataset;
         private readonly OfflineDeviceModelDatasetSession _session;
-        private readonly DataObjectModel _sessionModel;
+        private DataObjectModel _sessionModel;
         private DataObjectModel _model;
+        private HartConnection _device, _sessionDevice;
 
         public Program(TextWriter output)
         {
@@ -34,6 +37,9 @@ namespace DeviceModelHost
 
         /// <summary>The model the commands work on: the offline dataset, or the online device model.</summary>
         public DataObjectModel Model { get { return _model; } }
+
+        /// <summary>The online device model's connection to the device, once the host went online.</summary>
+        public HartConnection Device { get { return _device; } }
 
         public DataObjectContainerBase Parameters { get { return (DataObjectContainerBase)_model.Root.Find("Parameters"); } }
 
@@ -58,7 +64,12 @@ namespace DeviceModelHost
             {
                 case "quit": return false;
                 case "info": Info(); break;
-                case "offline": _model = _dataset.Model; _out.WriteLine("offline dataset"); break;
+                case "offline": _model = _dataset.Model; _sessionModel = new DataObjectModel(_session, false); _out.WriteLine("offline dataset"); break;
+                case "online": Online(); break;
+                case "read": Read(name); break;
+                case "device": DeviceValue(name, words.Length > 2 ? words[2] : ""); break;
+                case "upload": Transfer(true); break;
+                case "download": Transfer(false); break;
                 case "list": List(); break;
                 case "show": Show(name); break;
                 case "set": Set(name, words.Length > 2 ? words[2] : ""); break;
@@ -81,6 +92,64 @@ namespace DeviceModelHost
             _out.WriteLine("DeviceRevision:     " + new DeviceRevisionAsString());
             _out.WriteLine("NameMappingFile:    " + new NameMappingFile());
             _out.WriteLine("Version:            " + deviceModel.GetType("Configuration_DTM").GetField("Version").GetValue(null));
+        }
+
+        /// <summary>Connects to the device (a stand-in here) and builds the online device model and session.</summary>
+        private void Online()
+        {
+            if (_device == null)
+            {
+                OnlineDeviceModel deviceModel = new OnlineDeviceModel();
+                DataObjectModel model = new DataObjectModel(deviceModel, true);
+                _device = new HartConnection(model, new HartDeviceStandIn(deviceModel.Parameters));
+            }
+            _model = _device.Model;
+            _sessionModel = new DataObjectModel(new OnlineDeviceModelSession(), true);
+            _sessionDevice = new HartConnection(_sessionModel, _device.Device);
+            _out.WriteLine("online: device read");
+        }
+
+        private bool NeedsDevice()
+        {
+            if (_device == null) _out.WriteLine("not online");
+            return _device == null;
+        }
+
+        private void Read(string name)
+        {
+            if (NeedsDevice()) return;
+            Dictionary<DataObjectBase, string> before = Snapshot();
+            if (name == null) { _device.ReadAll(); _sessionDevice?.ReadAll(); }
+            else if (!_device.Read(_device.Model.Resolve(_device.Model.Root, "Parameters." + name) as ValueDataObject)) _out.WriteLine(name + " is not read from the device");
+            if (name != null) Show(name);
+            ShowChanges(before, null);
+        }
+
+        /// <summary>Changes a value in the device, as the instrument itself would; the host sees it on the next read.</summary>
+        private void DeviceValue(string name, string text)
+        {
+            if (NeedsDevice()) return;
+            ValueDataObject parameter = _device.Model.Resolve(_device.Model.Root, "Parameters." + name) as ValueDataObject;
+            object value;
+            if (parameter == null || !_device.Device.Holds(parameter.HartCommand) || !parameter.TryParse(text, out value)) _out.WriteLine("the device has no value " + name + " = " + text);
+            else { _device.Device.Write(parameter.HartCommand, value); _out.WriteLine("device: " + name + " = " + text); }
+        }
+
+        private static string Setting(string type, string name)
+        {
+            return (string)typeof(Dataset).Assembly.GetType(type).GetField(name, BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy).GetValue(null);
+        }
+
+        /// <summary>Upload copies the device's values into the offline dataset, download writes the dataset into the device.</summary>
+        private void Transfer(bool upload)
+        {
+            if (NeedsDevice()) return;
+            string refused = SaveRestore.Incompatible(_device, Setting("Configuration_DeviceModel+Parameters_Extended", "DeviceID"), Setting("Configuration_DeviceModel+Parameters_Extended", "DeviceRevision"),
+                Setting("Configuration_DeviceModel+SaveRestore", "CompatibleDeviceIds"), Setting("Configuration_DeviceModel+SaveRestore", "CompatibleDeviceRevisions"));
+            if (refused != null) { _out.WriteLine("refused: " + refused); return; }
+            string menu = Setting("Configuration_DeviceModelBasis+Parameters_Standard", upload ? "UploadMenu" : "DownloadMenu");
+            EDDMenuDataObject root = (EDDMenuDataObject)_dataset.Root.Find(menu);
+            _out.WriteLine(upload ? SaveRestore.Upload(_device, root) + " parameters uploaded into the offline dataset" : SaveRestore.Download(_device, root) + " parameters downloaded into the device");
         }
 
         private DataObjectBase Find(string name)

@@ -84,6 +84,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART
     public class HARTOfflineDeviceModelBase : DataObjectContainerBase { }
 
     public class HARTOfflineSessionBase : DataObjectContainerBase { }
+
+    public class HARTOnlineDeviceModelBase : DataObjectContainerBase { }
+
+    public class HARTOnlineSessionBase : DataObjectContainerBase { }
 }
 
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes

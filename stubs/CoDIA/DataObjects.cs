@@ -159,6 +159,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             string reason = Check(value);
             if (reason != null) return reason;
             SetValue(value);
+            Model?.Connection?.Written(this);
             return null;
         }
 

@@ -69,6 +69,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         public HostInformation Host { get; }
         public bool IsOnline { get; }
 
+        /// <summary>The device an online model reads and writes, or null.</summary>
+        public ProtocolSpecific.HART.HartConnection Connection { get; internal set; }
+
         public IEnumerable<DataObjectBase> All { get { return Root.Descendants().Concat(Host.Descendants()); } }
 
         public IReadOnlyList<AttributeDependency> Dependencies { get { return _dependencies; } }
