@@ -1,12 +1,13 @@
+using System.Linq;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     /// <summary>
-    /// The number of parameters a download transfers: the full parameter dataset (its default, the
-    /// same count as an upload) while UpDownloadDatasetParameter selects a dataset of
-    /// DownloadDataset_ENUM16, and 0 while it selects none.
+    /// The number of parameters a download transfers: those of the container that belong to the
+    /// dataset UpDownloadDatasetParameter selects (DatasetAffinityAttribute), or 0 while it selects none.
     /// </summary>
     public class CountDownloadParameterRule : AttributeDependency
     {
@@ -15,7 +16,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             EDDU16DataObject local = DataObject as EDDU16DataObject;
             EDDEnumerated16DataObject dataset = _arguments[0] as EDDEnumerated16DataObject;
             calcInfo.CheckArgument(dataset);
-            local.Value = dataset.GetCurrentItem() != null ? local.Default : (ushort)0;
+            local.Value = dataset.GetCurrentItem() == null ? (ushort)0
+                : (ushort)local.Container.Children.Count(p => p.Attr<DatasetAffinityAttribute>()?.SelectorPath?.EndsWith(dataset.Tag) == true);
             calcInfo.CheckAttribute(local, DataObjectAttribute.Value);
         }
     }
