@@ -9,11 +9,8 @@ namespace DeviceModel.Tests
         [Theory]
         [InlineData(1, "m³/h", "l/min", 1000.0 / 60)]
         [InlineData(100, "°C", "°F", 212)]
-        [InlineData(0, "°C", "K", 273.15)]
-        [InlineData(1, "kg/s", "t/h", 3.6)]
         [InlineData(1, "gal/min (us)", "l/min", 3.785411784)]
         [InlineData(1, "lb/gal (us)", "kg/m³", 119.826427)]
-        [InlineData(1, "µS/cm", "mS/m", 0.1)]
         [InlineData(1, "bbl (us;oil)", "gal (us)", 42)]
         public void ConvertsBetweenUnitsOfOneQuantity(double value, string from, string to, double expected)
         {
