@@ -556,9 +556,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public MenuItemsList GetList()
         {
             return new MenuItemsList(
-                "Offline_TotalizersConfig20_660015446_909004438_1",
-                "Offline_TotalizersConfig20_660015446_909004438_2",
-                "Offline_TotalizersConfig20_660015446_909004438_3");
+                "Offline_TotalizersConfig20_660015446_909004438_1");
         }
     }
 
@@ -568,9 +566,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public MenuItemsList GetList()
         {
             return new MenuItemsList(
-                "Offline_TotalizersConfig20_660015446_909004438_1",
-                "Offline_TotalizersConfig20_660015446_909004438_2",
-                "Offline_TotalizersConfig20_660015446_909004438_3");
+                "Offline_TotalizersConfig20_660015446_909004438_2");
         }
     }
 
@@ -580,8 +576,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public MenuItemsList GetList()
         {
             return new MenuItemsList(
-                "Offline_TotalizersConfig20_660015446_909004438_1",
-                "Offline_TotalizersConfig20_660015446_909004438_2",
                 "Offline_TotalizersConfig20_660015446_909004438_3");
         }
     }

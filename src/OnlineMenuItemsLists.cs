@@ -763,9 +763,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public MenuItemsList GetList()
         {
             return new MenuItemsList(
-                "Online_TotalizersConfig20_660015446_909004438_1",
-                "Online_TotalizersConfig20_660015446_909004438_2",
-                "Online_TotalizersConfig20_660015446_909004438_3");
+                "Online_TotalizersConfig20_660015446_909004438_1");
         }
     }
 
@@ -775,9 +773,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public MenuItemsList GetList()
         {
             return new MenuItemsList(
-                "Online_TotalizersConfig20_660015446_909004438_1",
-                "Online_TotalizersConfig20_660015446_909004438_2",
-                "Online_TotalizersConfig20_660015446_909004438_3");
+                "Online_TotalizersConfig20_660015446_909004438_2");
         }
     }
 
@@ -787,8 +783,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public MenuItemsList GetList()
         {
             return new MenuItemsList(
-                "Online_TotalizersConfig20_660015446_909004438_1",
-                "Online_TotalizersConfig20_660015446_909004438_2",
                 "Online_TotalizersConfig20_660015446_909004438_3");
         }
     }

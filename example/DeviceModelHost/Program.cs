@@ -121,6 +121,7 @@ namespace DeviceModelHost
             Dictionary<DataObjectBase, string> before = Snapshot();
             if (name == null) { _device.ReadAll(); _sessionDevice?.ReadAll(); }
             else if (!_device.Read(_device.Model.Resolve(_device.Model.Root, "Parameters." + name) as ValueDataObject)) _out.WriteLine(name + " is not read from the device");
+            else _sessionDevice?.Read(_sessionModel.Resolve(_sessionModel.Root, "Parameters." + name) as ValueDataObject);
             if (name != null) Show(name);
             ShowChanges(before, null);
         }
@@ -221,8 +222,10 @@ namespace DeviceModelHost
 
         private void UserLevel(string level)
         {
+            int number;
+            if (!int.TryParse(level, out number)) { _out.WriteLine("userlevel needs a number, 1 operator to 4 service"); return; }
             Dictionary<DataObjectBase, string> before = Snapshot();
-            _model.Host.UserInformation.UserLevel.Id.Value = int.Parse(level);
+            _model.Host.UserInformation.UserLevel.Id.Value = number;
             _out.WriteLine("user level " + level + ", LocalUserLevel " + _model.UserLevel(Parameters));
             ShowChanges(before, null);
         }
@@ -230,6 +233,7 @@ namespace DeviceModelHost
         /// <summary>The menu tree of the device model and of the session, or one menu of either.</summary>
         private void Menu(string name)
         {
+            if (name != null && _model.Root.Find(name) == null && _sessionModel.Root.Find(name) == null) _out.WriteLine("no such menu: " + name);
             foreach (DataObjectModel model in new[] { _model, _sessionModel })
             {
                 DataObjectBase start = name == null ? model.Root.Children.OfType<EDDMenuDataObject>().FirstOrDefault(m => m.Tag.EndsWith("RootPageWithDeviceImage")) : model.Root.Find(name);
@@ -275,7 +279,8 @@ namespace DeviceModelHost
             DataObjectBase item = Find(name);
             if (item == null) return;
             Dictionary<DataObjectBase, string> before = Snapshot();
-            if (item.Attr<OpenModuleAttribute>() != null) _out.WriteLine("opens module " + item.Attr<OpenModuleAttribute>().Module);
+            if (!item.IsValid) _out.WriteLine("refused: " + name + " needs user level " + item.Attr<UserLevelValidityAttribute>().Level);
+            else if (item.Attr<OpenModuleAttribute>() != null) _out.WriteLine("opens module " + item.Attr<OpenModuleAttribute>().Module);
             else if (item.Attr<JumpToMenuAttribute>() != null) _out.WriteLine("shows menu " + item.Attr<JumpToMenuAttribute>().Menu);
             else if (!item.IsDeviceWritable) _out.WriteLine(name + " is disabled");
             else if (_model.RunMethod(item)) _out.WriteLine("ran " + name);

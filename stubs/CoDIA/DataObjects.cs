@@ -216,9 +216,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             try
             {
                 if (typeof(T) == typeof(string)) value = text;
-                else if (typeof(T) == typeof(float)) value = float.Parse(text, CultureInfo.InvariantCulture);
+                else if (typeof(T) == typeof(float)) value = float.Parse(text, NumberStyles.Float, CultureInfo.InvariantCulture);
                 else if (text.StartsWith("0x", StringComparison.OrdinalIgnoreCase)) value = Convert<T>(ulong.Parse(text.Substring(2), NumberStyles.HexNumber));
-                else value = Convert<T>(decimal.Parse(text, CultureInfo.InvariantCulture));
+                else value = Convert<T>(decimal.Parse(text, NumberStyles.Float, CultureInfo.InvariantCulture));
                 return true;
             }
             catch (FormatException) { return false; }

@@ -100,13 +100,21 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             return current;
         }
 
-        /// <summary>Runs the method of a GUI item, as when the user starts it; false when it has none.</summary>
+        /// <summary>
+        /// Runs the method of a GUI item, as when the user starts it; false when it has none. Online, a value
+        /// the method changes goes to the device as a user's write does.
+        /// </summary>
         public bool RunMethod(DataObjectBase item)
         {
             MethodDependencyAttribute method = item.Attr<MethodDependencyAttribute>();
             if (method == null) return false;
-            Calculate(Create(item, method.MethodType, method.Arguments));
+            AttributeDependency dependency = Create(item, method.MethodType, method.Arguments);
+            ValueDataObject[] parameters = dependency.Arguments.OfType<ValueDataObject>().ToArray();
+            object[] before = parameters.Select(p => p.BoxedValue).ToArray();
+            Calculate(dependency);
             Run();
+            for (int i = 0; i < parameters.Length; i++)
+                if (!Equals(before[i], parameters[i].BoxedValue)) Connection?.Written(parameters[i]);
             return true;
         }
 

@@ -40,6 +40,9 @@ namespace DeviceModel.Tests
             Assert.Contains("System (Offline_System20_527517088_0_1)", tree);
             Assert.Contains("Measuring mode current output: 33106 (Forward flow)", tree);
             Assert.Contains("Event category 938: 163 (Failure (F))", tree);
+            string totalizer = Menu("Offline_TotalizerXConfig20_909004438_899383904_2");
+            Assert.Contains("(Offline_TotalizersConfig20_660015446_909004438_2)", totalizer);
+            Assert.DoesNotContain("(Offline_TotalizersConfig20_660015446_909004438_1)", totalizer);
         }
 
         [Fact]
@@ -52,6 +55,9 @@ namespace DeviceModel.Tests
 
             _host.Execute("userlevel 1");
             Assert.False(_menus.Offline_SensProperties_1941894993_1941290219_1.IsValid);
+            _output.GetStringBuilder().Clear();
+            _host.Execute("run Local_SaveRestoreModule_Offline_1");
+            Assert.Equal("refused: Local_SaveRestoreModule_Offline_1 needs user level 2", _output.ToString().Trim());
             _host.Execute("userlevel 3");
             Assert.True(_menus.Offline_SensProperties_1941894993_1941290219_1.IsValid);
         }

@@ -44,6 +44,14 @@ namespace DeviceModel.Tests
         }
 
         [Fact]
+        public void SetDateTimeWritesTheCurrentUtcTimeIntoTheDevice()
+        {
+            Run("run Local_SetSystemDateTimeUTC_1");
+
+            Assert.InRange(System.Convert.ToInt64(Device(_p.Dev_UTCTime_1)), System.DateTimeOffset.UtcNow.ToUnixTimeSeconds() - 5, System.DateTimeOffset.UtcNow.ToUnixTimeSeconds());
+        }
+
+        [Fact]
         public void LockedDeviceRefusesTheWrite()
         {
             Run("device STD_LockingState_1 512");
@@ -114,7 +122,7 @@ namespace DeviceModel.Tests
             Assert.Contains("[Start] shows menu Online_ChangeLoginCode_634535322_1736067739_1", tree);
 
             Run("device STD_ChangeLoginPasswordState_1 6");
-            Run("read");
+            Run("read STD_ChangeLoginPasswordState_1");
             string wizard = Run("menu Online_ChangeLoginCode_634535322_1736067739_1");
             Assert.DoesNotContain("Define Maintenance code: ", wizard);
             Assert.Contains("Confirm Maintenance code: ", wizard);
