@@ -31,7 +31,7 @@ private static DataObjectDecoratorAttributeBase[] Online_CalibrationHistory20_33
 		new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MethodAccessNotRestricted), 
 		new ConstantEDDMenuValueListAttribute(typeof(Online_CalibrationHistory20_338379290_1088536445_1_MenuItemsList)), 
 		new ConstantLabelAttribute("DeviceModelResources", "Logbook", "92b8d3b7-c7cc-aeca-cae8-9c89aea8ca6a", "Logbook", "no description available"),
-		new UserLevelValidityAttribute((int)3, _String_Parameters_LocalUserLevel), 
+		new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel), 
 	};
 }
 /// <summary>
@@ -47,7 +47,7 @@ private static DataObjectDecoratorAttributeBase[] Online_ModuleInfoMainboard_Hel
 		new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MethodAccessNotRestricted), 
 		new ConstantEDDMenuValueListAttribute(typeof(Online_ModuleInfoMainboard_HelpArea_344464293_214455764_1_MenuItemsList)), 
 		new ConstantLabelAttribute("DeviceModelResources", "SensorElectronicModule", "012b263f-3156-0840-4a69-3b3a6198b0c3", "Sensor electronic module (ISEM)", "Tooling Page #49.2"),
-		new UserLevelValidityAttribute((int)2, _String_Parameters_LocalUserLevel), 
+		new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel), 
 	};
 }
 /// <summary>
@@ -62,7 +62,7 @@ private static DataObjectDecoratorAttributeBase[] Online_ModuleInfoMainboard_344
 		new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MethodAccessNotRestricted), 
 		new ConstantEDDMenuValueListAttribute(typeof(Online_ModuleInfoMainboard_344464293_214455764_1_MenuItemsList)), 
 		new ConstantLabelAttribute("DeviceModelResources", "SensorElectronicModule", "012b263f-3156-0840-4a69-3b3a6198b0c3", "Sensor electronic module (ISEM)", "Tooling Page #49.2"),
-		new UserLevelValidityAttribute((int)2, _String_Parameters_LocalUserLevel), 
+		new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel), 
 	};
 }
 /// <summary>
@@ -77,7 +77,7 @@ private static DataObjectDecoratorAttributeBase[] Online_Totalizers20_355755369_
 		new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MethodAccessNotRestricted), 
 		new ConstantEDDMenuValueListAttribute(typeof(Online_Totalizers20_355755369_2051406370_1_MenuItemsList)), 
 		new ConstantLabelAttribute("DeviceModelResources", "TotalizerX", "b7f6d8ca-f5c0-af96-c09a-3b251d367882", "Totalizer", "no description available"),
-		new UserLevelValidityAttribute((int)1, _String_Parameters_LocalUserLevel), 
+		new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel), 
 	};
 }
 private static DataObjectDecoratorAttributeBase[] Online_LowFlowCutoff20_370943424_1941290219_1_Attrs( )
@@ -88,7 +88,7 @@ private static DataObjectDecoratorAttributeBase[] Online_LowFlowCutoff20_3709434
 		new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MethodAccessNotRestricted), 
 		new ConstantEDDMenuValueListAttribute(typeof(Online_LowFlowCutoff20_370943424_1941290219_1_MenuItemsList)), 
 		new ConstantLabelAttribute("DeviceModelResources", "LowFlowCutoff", "97c101eb-00ce-7bc7-b5be-857a90addb99", "Low flow cut off", "no description available"),
-		new UserLevelValidityAttribute((int)1, _String_Parameters_LocalUserLevel), 
+		new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel), 
 	};
 }
 /// <summary>
@@ -103,7 +103,7 @@ private static DataObjectDecoratorAttributeBase[] Online_Supervision_HelpArea_44
 		new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MethodAccessNotRestricted), 
 		new ConstantEDDMenuValueListAttribute(typeof(Online_Supervision_HelpArea_444872707_975246443_1_MenuItemsList)), 
 		new ConstantLabelAttribute("DeviceModelResources", "Supervision", "cae8130f-cccf-a39d-be4a-3b27236b8aa6", "Supervision", "no description available"),
-		new UserLevelValidityAttribute((int)3, _String_Parameters_LocalUserLevel), 
+		new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel), 
 	};
 }
 /// <summary>
@@ -118,7 +118,7 @@ private static DataObjectDecoratorAttributeBase[] Online_Supervision_444872707_9
 		new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MethodAccessNotRestricted), 
 		new ConstantEDDMenuValueListAttribute(typeof(Online_Supervision_444872707_975246443_1_MenuItemsList)), 
 		new ConstantLabelAttribute("DeviceModelResources", "Supervision", "cae8130f-cccf-a39d-be4a-3b27236b8aa6", "Supervision", "no description available"),
-		new UserLevelValidityAttribute((int)3, _String_Parameters_LocalUserLevel), 
+		new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel), 
 	};
 }
 private static DataObjectDecoratorAttributeBase[] Online_EventLogBook20_461556650_994909442_1_Attrs( )
@@ -129,7 +129,7 @@ private static DataObjectDecoratorAttributeBase[] Online_EventLogBook20_46155665
 		new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MethodAccessNotRestricted), 
 		new ConstantEDDMenuValueListAttribute(typeof(Online_EventLogBook20_461556650_994909442_1_MenuItemsList)), 
 		new ConstantLabelAttribute("DeviceModelResources", "EventLogbook", "92c8180a-cac9-b0a4-aeab-a49b96167157", "Event logbook", "no description available"),
-		new UserLevelValidityAttribute((int)1, _String_Parameters_LocalUserLevel), 
+		new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel), 
 	};
 }
 /// <summary>
@@ -144,7 +144,7 @@ private static DataObjectDecoratorAttributeBase[] Online_SensorAdjustmentExpert2
 		new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MethodAccessNotRestricted), 
 		new ConstantEDDMenuValueListAttribute(typeof(Online_SensorAdjustmentExpert20_HelpArea_495594891_191710525_1_MenuItemsList)), 
 		new ConstantLabelAttribute("DeviceModelResources", "SensorAdjustment", "2dfb4349-442f-1813-f820-49b9c4eab4c1", "Sensor adjustment", "no description available"),
-		new UserLevelValidityAttribute((int)1, _String_Parameters_LocalUserLevel), 
+		new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel), 
 	};
 }
 private static DataObjectDecoratorAttributeBase[] Online_SensorAdjustmentExpert20_495594891_191710525_1_Attrs( )
@@ -155,7 +155,7 @@ private static DataObjectDecoratorAttributeBase[] Online_SensorAdjustmentExpert2
 		new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MethodAccessNotRestricted), 
 		new ConstantEDDMenuValueListAttribute(typeof(Online_SensorAdjustmentExpert20_495594891_191710525_1_MenuItemsList)), 
 		new ConstantLabelAttribute("DeviceModelResources", "SensorAdjustment", "2dfb4349-442f-1813-f820-49b9c4eab4c1", "Sensor adjustment", "no description available"),
-		new UserLevelValidityAttribute((int)1, _String_Parameters_LocalUserLevel), 
+		new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel), 
 	};
 }
 /// <summary>
@@ -170,7 +170,7 @@ private static DataObjectDecoratorAttributeBase[] Online_EndOfWizard_527275719_6
 		new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MethodAccessNotRestricted), 
 		new ConstantEDDMenuValueListAttribute(typeof(Online_EndOfWizard_527275719_653708675_1_MenuItemsList)), 
 		new ConstantLabelAttribute("DeviceModelResources", "Finish", "c0ef0a01-605a-3833-3e45-3114194c7da1", "Finish", "no description available"),
-		new UserLevelValidityAttribute((int)1, _String_Parameters_LocalUserLevel), 
+		new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel), 
 	};
 }
 /// <summary>
@@ -189,7 +189,7 @@ private static DataObjectDecoratorAttributeBase[] Online_System20_527517088_0_1_
 		new DependencyAttribute(typeof(Online_System20_527517088_0_1_MenuItemsList_GlobalDep), new string[] {
 			"Parameters.MDI_ModuleAvailable_3", }), 
 		new ConstantLabelAttribute("DeviceModelResources", "System", "5044918c-a398-7961-8918-0a02e20300ed", "System", "no description available"),
-		new UserLevelValidityAttribute((int)1, _String_Parameters_LocalUserLevel), 
+		new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel), 
 	};
 }
 /// <summary>
@@ -203,7 +203,7 @@ private static DataObjectDecoratorAttributeBase[] Online_HARTOutputOutput20_Help
 		new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MethodAccessNotRestricted), 
 		new ConstantEDDMenuValueListAttribute(typeof(Online_HARTOutputOutput20_HelpArea_545611431_1753852924_1_MenuItemsList)), 
 		new ConstantLabelAttribute("DeviceModelResources", "HARTOutputX", "f3babae0-d2f4-c2b1-9564-978878b0eada", "HART output", "no description available"),
-		new UserLevelValidityAttribute((int)1, _String_Parameters_LocalUserLevel), 
+		new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel), 
 	};
 }
 private static DataObjectDecoratorAttributeBase[] Online_HARTOutputOutput20_545611431_1753852924_1_Attrs( )
@@ -214,7 +214,7 @@ private static DataObjectDecoratorAttributeBase[] Online_HARTOutputOutput20_5456
 		new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MethodAccessNotRestricted), 
 		new ConstantEDDMenuValueListAttribute(typeof(Online_HARTOutputOutput20_545611431_1753852924_1_MenuItemsList)), 
 		new ConstantLabelAttribute("DeviceModelResources", "HARTOutputX", "f3babae0-d2f4-c2b1-9564-978878b0eada", "HART output", "no description available"),
-		new UserLevelValidityAttribute((int)1, _String_Parameters_LocalUserLevel), 
+		new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel), 
 	};
 }
 /// <summary>
@@ -228,7 +228,7 @@ private static DataObjectDecoratorAttributeBase[] Online_DiagnosticSettingsPage2
 		new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MethodAccessNotRestricted), 
 		new ConstantEDDMenuValueListAttribute(typeof(Online_DiagnosticSettingsPage20_HelpArea_552188191_1286332349_1_MenuItemsList)), 
 		new ConstantLabelAttribute("DeviceModelResources", "Properties", "1f1b2c40-3a40-a19c-a7af-81b5a3dce2d2", "Properties", "no description available"),
-		new UserLevelValidityAttribute((int)1, _String_Parameters_LocalUserLevel), 
+		new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel), 
 	};
 }
 private static DataObjectDecoratorAttributeBase[] Online_DiagnosticSettingsPage20_552188191_1286332349_1_Attrs( )
@@ -239,7 +239,7 @@ private static DataObjectDecoratorAttributeBase[] Online_DiagnosticSettingsPage2
 		new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MethodAccessNotRestricted), 
 		new ConstantEDDMenuValueListAttribute(typeof(Online_DiagnosticSettingsPage20_552188191_1286332349_1_MenuItemsList)), 
 		new ConstantLabelAttribute("DeviceModelResources", "Properties", "1f1b2c40-3a40-a19c-a7af-81b5a3dce2d2", "Properties", "no description available"),
-		new UserLevelValidityAttribute((int)1, _String_Parameters_LocalUserLevel), 
+		new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel), 
 	};
 }
 /// <summary>
@@ -257,7 +257,7 @@ private static DataObjectDecoratorAttributeBase[] Online_MediumTemperature_56475
 		new DependencyAttribute(typeof(Online_MediumTemperature_564750392_2122855818_1_MenuItemsList_GlobalDep), new string[] {
 			"Parameters.MID_TemperatureSensorType_1", }), 
 		new ConstantLabelAttribute("DeviceModelResources", "MediumTemperature", "061e3d59-5d4c-dfd2-e4d8-9a7c8aa2cabd", "Medium temperature", "no description available"),
-		new UserLevelValidityAttribute((int)1, _String_Parameters_LocalUserLevel), 
+		new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel), 
 	};
 }
 /// <summary>
@@ -272,7 +272,7 @@ private static DataObjectDecoratorAttributeBase[] Online_ReCalibration20_5821978
 		new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MethodAccessNotRestricted), 
 		new ConstantEDDMenuValueListAttribute(typeof(Online_ReCalibration20_582197813_1088536445_1_MenuItemsList)), 
 		new ConstantLabelAttribute("DeviceModelResources", "Recalibration", "86bdfafa-fdba-96c7-b596-8488939bd5d2", "Recalibration", "no description available"),
-		new UserLevelValidityAttribute((int)3, _String_Parameters_LocalUserLevel), 
+		new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel), 
 	};
 }
 /// <summary>
@@ -287,7 +287,7 @@ private static DataObjectDecoratorAttributeBase[] Online_TotalizersHandling20_60
 		new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MethodAccessNotRestricted), 
 		new ConstantEDDMenuValueListAttribute(typeof(Online_TotalizersHandling20_609310935_899383904_1_MenuItemsList)), 
 		new ConstantLabelAttribute("DeviceModelResources", "TotalizerHandling", "de211c38-3527-3f21-fae9-9e8bb2b1e6ce", "Totalizer handling", "no description available"),
-		new UserLevelValidityAttribute((int)1, _String_Parameters_LocalUserLevel), 
+		new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel), 
 	};
 }
 /// <summary>
@@ -309,7 +309,7 @@ private static DataObjectDecoratorAttributeBase[] Online_ChangeLoginCode_6345353
 			"Parameters.STD_ChangeLoginPasswordState_1", }), 
 		new DynamicEDDMenuValueListAttribute("Sequence_ChangeLoginCode_634535322_1736067739_1_Container", typeof(Online_ChangeLoginCode_634535322_1736067739_1_MenuItemsList)), 
 		new ConstantLabelAttribute("DeviceModelResources", "DefineMaintenanceCode", "ec256326-425f-382f-a28b-8c9b83a5b6d2", "Define Maintenance code", "no description available"),
-		new UserLevelValidityAttribute((int)2, _String_Parameters_LocalUserLevel), 
+		new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel), 
 	};
 }
 	}

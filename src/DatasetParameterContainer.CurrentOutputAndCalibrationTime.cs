@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new string[] { "CO_SimulationValue_1" }),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SimulationCurrentOutputX_1", "246416eb-f9d2-b398-e1ce-bcfaebe00ae6", "Current output 1 simulation", "(Off) if simulation is off, (On) if simulation is active."),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "SimulationCurrentOutputX_TT", "34413b06-dbd8-88c3-f1c3-eef8d3ed11c1", "Switch the simulation of the current output on and off", "(Off) if simulation is off, (On) if simulation is active."),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((int)1, (int)2),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2),
             };
         }
         /// <summary>
@@ -83,7 +83,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "UpperRangeValueOutputX", "a0fbbfe7-eadf-c2dc-f0b6-6886713a4563", "Upper range value output", "Input value that yields 20mA output current"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "UpperRangeValueOutput_TT", "cbc7e2f6-e8e7-ccd2-e0c3-ce7e2d298d3e", "Enter upper range value for the measured value range", "Input value that yields 20mA output current"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((int)1, (int)2),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2),
             };
         }
         /// <summary>
@@ -108,7 +108,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(CO_SimulationValue_1_GlobalDep), new string[] { "CO_OperatingMode_1", "CO_SimulationMode_1", "STD_LockingState_1" }),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "CurrentOutputXValue", "d6e4f40f-fce5-bbb9-9bc7-b303d976986c", "Current output  value", "Simulated current value"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "ValueCurrentOutput_TT", "d7f9fa07-edbb-c69b-f9d6-e1dac0d06b75", "Enter the current value for simulation", "Simulated current value"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((int)1, (int)2),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2),
             };
         }
         /// <summary>
@@ -132,7 +132,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(CO_TrimValueHi_1_GlobalDep), new string[] { "STD_LockingState_1" }),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "20mATrimValue", "c4e4f798-515a-1432-8251-54825571816b", "20mA trim value", "Upper trim value for adjustment (around 20mA)"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "TrimValueHigh_TT", "a603f2b1-b75b-6460-a05d-65656c747c5f", "Enter upper measured value for trim (around 20 mA)", "Upper trim value for adjustment (around 20mA)"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((int)3),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3),
             };
         }
         /// <summary>
@@ -157,7 +157,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(CO_OutValue_1_GlobalDep), new string[] { "CO_OperatingMode_1" }),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "OutputCurrentX_1", "aab7b988-956f-5277-8456-806b6974a26e", "Output current 1", "Most recent output current (prior to adjustment)"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "OutputCurrentX_TT", "87e4d7a1-7877-6766-7987-5f7667869848", "Shows the value currently calculated for the current output", "Most recent output current (prior to adjustment)"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)1),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1),
             };
         }
         /// <summary>
@@ -178,7 +178,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new string[] { "Dev_CalFactorSelectedEntry_1", "Dev_CalTimeSelectedEntry_1" }),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SelectCalibrationLogEntry", "3e664b61-4644-50fb-d0c8-c6e278daf3ba", "Select calibration log entry", "no description available"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "SelectCalibrationLogEntry_TT", "36535c52-4d75-4b07-40cd-d685cdd7e4db", "Enter number for the desired calibration data record", "no description available"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((int)3),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3),
             };
         }
         /// <summary>
@@ -202,7 +202,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(3000, new String[] { "HBT_ExternalDeviceInfo_1", "HBT_PerformVerification_1", "HBT_VerificationCounter_1", "HBT_VerificationDateTimeString_1", "HBT_VerificationInputOutputResult_1", "HBT_VerificationOverallResult_1", "HBT_VerificationSensElectronicResult_1", "HBT_VerificationSensorResult_1", "HBT_VerificationStatus_1", "HBT_VerificationSystemCondResult_1" }),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Progress", "66865a98-706e-6780-9253-7c85fc152408", "Progress", "This parameter is reporting the progress of a action that takes more time than allowed by the communication interface. If an action is started, the value is set to 0..99 by the device. The client program can poll the progress until it reaches 100, than the action is finished. The device may perform a reset during the action, therefore the client must tolerate communication errors until the action is finished."),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "Progress_TT", "5662937c-778c-7074-7683-79695c5c3204", "Shows the progress of the process", "This parameter is reporting the progress of a action that takes more time than allowed by the communication interface. If an action is started, the value is set to 0..99 by the device. The client program can poll the progress until it reaches 100, than the action is finished. The device may perform a reset during the action, therefore the client must tolerate communication errors until the action is finished."),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)1),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1),
             };
         }
         /// <summary>
@@ -221,7 +221,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM16)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_SDatImageAvailable", "2577198f-562e-3602-622b-16350f0d410e", "SDatImageAvailable", "no description available"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)1),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1),
             };
         }
         /// <summary>
@@ -240,7 +240,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Dev_FlowSensorType_1_GlobalDep), new string[] { "STD_LockingState_1" }),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DeviceSensorType", "b9fb0a01-09de-b1f1-c1a8-4777835f8768", "Sensor type", "no description available"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((int)1, (int)3),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 3),
             };
         }
         /// <summary>
@@ -263,7 +263,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new string[] { "Dev_CalHiLimitHours_1", "Dev_CalLoLimitHours_1" }),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AmPm", "349479a6-7f2d-575a-8d31-650fe90c2cf9", "AM/PM", "no description available"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "AMPM_TT", "6481a18b-367c-4a4f-544c-624b531024d1", "Select AM or PM", "no description available"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((int)1, (int)2),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2),
             };
         }
         /// <summary>
@@ -288,7 +288,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new string[] { "Dev_CalFactorSelectedEntry_1", "Dev_CalHistoryCounter_1", "MID_CalibrationFactor_1", "Dev_CalTimeSelectedEntry_1", "Dev_CalTimeString_1", "Dev_ConfirmCalibration_1", "MID_ZeroPoint_1" }),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "CalibrationDateTime", "ba050b11-d2c4-cbaf-d38d-c6e0536e9e5b", "Calibration date/time", "no description available"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "CalibrationDateTime_TT", "d4130cde-cdf0-9fb5-b0cd-d4bfb5d68558", "Shows date and time of the last calibration", "no description available"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((int)3, (int)4),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3, 4),
             };
         }
         /// <summary>
@@ -309,7 +309,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new string[] { "Dev_CalHiLimitDays_1", "Dev_CalTimeDay_1" }),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Year", "4c8c8aab-7f2d-5772-8542-6a0fe90c2cf9", "Year", "Year used for calibration."),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "CurrentYear_TT", "cef1fadf-367c-4c77-7671-68657369894b", "Enter current year", "Year used for calibration."),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((int)1, (int)2),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2),
             };
         }
         /// <summary>
@@ -324,7 +324,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((short)863),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)1),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1),
             };
         }
         /// <summary>
@@ -344,7 +344,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Dev_CalTimeMinute_1_GlobalDep), new string[] { "STD_LockingState_1" }),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Minute", "409097ae-9461-574a-7f2e-617d5f8091f9", "Minute", "Minute used for calibration."),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "CurrentMinute_TT", "c90e1f15-cfdb-8eb5-4774-7569647e982b", "Enter current minute", "Minute used for calibration."),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((int)1, (int)2),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2),
             };
         }
     }

@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new ConstantEDDEnumeratedListAttribute(typeof(VerificationResult_ENUM16)),
             new ConstraintAttribute(typeof(EDDEnumValidationRule)),
             new ConstantLabelAttribute("DeviceModelResources","VerificationResult","10676f81-5c40-0afa-4cf1-3bccd0c0f9d6","Verification result","no description available"),
-            new UserLevelValidityAttribute((int)1)
+            new UserLevelValidityAttribute(1)
         };
         /// <summary>
         /// Module type installed in slot 2. The value is checked against InputOutputSlotType_ENUM16
@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new ConstantEDDEnumeratedListAttribute(typeof(InputOutputSlotType_ENUM16)),
             new ConstraintAttribute(typeof(EDDEnumValidationRule)),
             new ConstantLabelAttribute("DeviceModelResources","SlotXModulType_2","3e600940-e7e1-c0cf-b499-c9cd9cacfaee","Slot 2 Modul Type","no description available"),
-            new UserLevelValidityAttribute((int)1)
+            new UserLevelValidityAttribute(1)
         };
         /// <summary>
         /// Gain linearity at operating point 2. It has no unit attribute, so it is displayed as a
@@ -62,7 +62,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new ConstantEDDEditDisplayFormatAttribute("6.4f"),
             new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
             new ConstantLabelAttribute("DeviceModelResources","LinearityAndReferenceVoltageX_2","78975c6c-4435-2b19-4422-f51746016b29","Linearity and reference voltage 2","gain linearity of operation point 2"),
-            new UserLevelValidityAttribute((int)1)
+            new UserLevelValidityAttribute(1)
         };
         /// <summary>
         /// Electrode potential against pipe ground in volts, displayed with four decimals.
@@ -76,7 +76,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new ConstantUnitAttribute("DeviceModelResources","Volt_V","cefd19db-a8d0-9232-5136-39714d7d9f84","V","UNIT"),
             new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
             new ConstantLabelAttribute("DeviceModelResources","CurrentElectrodeXPotential_PipeGND","abb8bdf5-af69-5836-5a10-161041434843","Current potential electrode Pipe GND","no description available"),
-            new UserLevelValidityAttribute((int)1)
+            new UserLevelValidityAttribute(1)
         };
         /// <summary>
         /// The unit is resolved at runtime by MIDHBTR_ElectronicTemperatureActual_1_GlobalDep,
@@ -97,7 +97,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new DependencyAttribute(typeof(MIDHBTR_ElectronicTemperatureActual_1_GlobalDep),new string[] {
             "SU_Temperature_1"}),
             new ConstantLabelAttribute("DeviceModelResources","SensorElectronicTemperatureISEM","ada7bde6-d8bd-5c6a-8135-1e0232258344","Sensor electronics temperature (ISEM)","no description available"),
-            new UserLevelValidityAttribute((int)1)
+            new UserLevelValidityAttribute(1)
         };
         /// <summary>
         /// Measured 7.8 V supply rail in volts, displayed with two decimals.
@@ -111,7 +111,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new ConstantUnitAttribute("DeviceModelResources","Volt_V","63a2ad8d-7a60-084a-59f1-e802ebd9f6de","V","UNIT"),
             new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
             new ConstantLabelAttribute("DeviceModelResources","SupplyVoltageX_7.8V","a3f61210-e8d6-9377-9f61-98bb65656f23","Supply voltage 7.8V","no description available"),
-            new UserLevelValidityAttribute((int)1)
+            new UserLevelValidityAttribute(1)
         };
         /// <summary>
         /// Result of the first test on the slot 1 module. It uses the same enumeration, default and
@@ -127,7 +127,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new ConstantEDDEnumeratedListAttribute(typeof(VerificationResult_ENUM16)),
             new ConstraintAttribute(typeof(EDDEnumValidationRule)),
             new ConstantLabelAttribute("DeviceModelResources","InputOutputX_1","19423f84-7d5f-162f-ec7d-b9b294a004ed","Input/output 1","no description available"),
-            new UserLevelValidityAttribute((int)1)
+            new UserLevelValidityAttribute(1)
         };
         /// <summary>
         /// Counterpart of the slot 1 data 1 result for slot 2, read through its own HART reference.
@@ -143,7 +143,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new ConstantEDDEnumeratedListAttribute(typeof(VerificationResult_ENUM16)),
             new ConstraintAttribute(typeof(EDDEnumValidationRule)),
             new ConstantLabelAttribute("DeviceModelResources","InputOutputX_2","19423f84-7d5f-162f-ed7d-b9b295a004ed","Input/output 2","no description available"),
-            new UserLevelValidityAttribute((int)1)
+            new UserLevelValidityAttribute(1)
         };
         /// <summary>
         /// Measured 30.0 V supply rail. It has the same format and unit as the 7.8 V entry but its
@@ -158,7 +158,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new ConstantUnitAttribute("DeviceModelResources","Volt_V","63a2ad8d-7a60-084a-59f1-e802ebd5eede","V","UNIT"),
             new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
             new ConstantLabelAttribute("DeviceModelResources","SupplyVoltageX_30.0V","a3f61210-e8d6-9377-9b63-8e95bb656b1b","Supply voltage 30.0V","no description available"),
-            new UserLevelValidityAttribute((int)1)
+            new UserLevelValidityAttribute(1)
         };
         /// <summary>
         /// The unit follows the module type of slot 2 through
@@ -179,7 +179,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new DependencyAttribute(typeof(MIDHBTR_InputOutputSlot2Data2Value_1_GlobalDep),new string[] {
             "MIDHBTR_InputOutputSlot2Type_1"}),
             new ConstantLabelAttribute("DeviceModelResources","OutputXValueX_2_2","2224307c-7650-0f1a-bf0b-dbde9ba004ed","Output 2 value 2","no description available"),
-            new UserLevelValidityAttribute((int)1)
+            new UserLevelValidityAttribute(1)
         };
         /// <summary>
         /// Pass or fail outcome of the coil current loss check. The numeric deviation is held
@@ -195,7 +195,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new ConstantEDDEnumeratedListAttribute(typeof(VerificationResult_ENUM16)),
             new ConstraintAttribute(typeof(EDDEnumValidationRule)),
             new ConstantLabelAttribute("DeviceModelResources","CoilCurrentLoss","c5ad0e15-fead-bfcd-cdaa-ccdeadd201ac","Coil current loss","no description available"),
-            new UserLevelValidityAttribute((int)1)
+            new UserLevelValidityAttribute(1)
         };
         /// <summary>
         /// The label description gives the deviation as CoilCurrentIn - CoilCurrentOut, shown in
@@ -211,7 +211,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new ConstantUnitAttribute("DeviceModelResources","Percent_%","68a3aa9e-736f-4b2c-6666-5e634e716370","%","UNIT"),
             new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
             new ConstantLabelAttribute("DeviceModelResources","CoilCurrentLossDeviation","0a13847e-6022-293d-2ba8-cddea2ca01ac","Coil current loss deviation","CoilCurrentIn - CoilCurrentOut"),
-            new UserLevelValidityAttribute((int)1)
+            new UserLevelValidityAttribute(1)
         };
         /// <summary>
         /// Maximum limit for the slot 1 data 1 test. Its unit is dynamic and depends on
@@ -231,7 +231,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new DependencyAttribute(typeof(MIDHBTR_InputOutputSlot1Data1MaxLimit_1_GlobalDep),new string[] {
             "MIDHBTR_InputOutputSlot1Type_1"}),
             new ConstantLabelAttribute("DeviceModelResources","IOModuleXTestY","39313b7c-721a-0f2e-3935-139a8579ddc6","I/O module  test ","no description available"),
-            new UserLevelValidityAttribute((int)1)
+            new UserLevelValidityAttribute(1)
         };
         /// <summary>
         /// Pass or fail outcome of the electrode integrity check. The percentage deviation is held
@@ -246,7 +246,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new ConstantEDDEnumeratedListAttribute(typeof(VerificationResult_ENUM16)),
             new ConstraintAttribute(typeof(EDDEnumValidationRule)),
             new ConstantLabelAttribute("DeviceModelResources","ElectrodeSignalIntegrity","88d8ebf8-e19a-f917-4f22-2f22dbfe5340","Electrode signal integrity","no description available"),
-            new UserLevelValidityAttribute((int)1)
+            new UserLevelValidityAttribute(1)
         };
         /// <summary>
         /// Sensor verification result. It uses the shared result enumeration and the default 33161,
@@ -262,7 +262,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new ConstantEDDEnumeratedListAttribute(typeof(VerificationResult_ENUM16)),
             new ConstraintAttribute(typeof(EDDEnumValidationRule)),
             new ConstantLabelAttribute("DeviceModelResources","Sensor","c1010809-f5d8-76b5-ca98-bed6d7da9659","Sensor","no description available"),
-            new UserLevelValidityAttribute((int)1)
+            new UserLevelValidityAttribute(1)
         };
         /// <summary>
         /// Shown with two decimals ("6.2f") in percent, unlike the coil current loss deviation,
@@ -277,7 +277,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new ConstantUnitAttribute("DeviceModelResources","Percent_%","e60a1c0a-b4b7-b4c7-d2bf-b47ca8a88968","%","UNIT"),
             new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
             new ConstantLabelAttribute("DeviceModelResources","ElectrodeSignalIntegrityDeviation","88d8ebf8-e189-3c7d-c580-8896456ec140","Electrode signal integrity deviation","no description available"),
-            new UserLevelValidityAttribute((int)1)
+            new UserLevelValidityAttribute(1)
         };
         /// <summary>
         /// Same pattern as the slot 2 value, but keyed to MIDHBTR_InputOutputSlot1Type_1. Both
@@ -297,7 +297,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new DependencyAttribute(typeof(MIDHBTR_InputOutputSlot1Data2Value_1_GlobalDep),new string[] {
             "MIDHBTR_InputOutputSlot1Type_1"}),
             new ConstantLabelAttribute("DeviceModelResources","OutputXValueX_1_2","2224307c-7650-0f1a-be0b-dbde9aa004ed","Output 1 value 2","no description available"),
-            new UserLevelValidityAttribute((int)1)
+            new UserLevelValidityAttribute(1)
         };
     }
 }

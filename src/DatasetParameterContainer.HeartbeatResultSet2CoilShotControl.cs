@@ -42,7 +42,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "CoilResistanceValue", "2f3e176d-395d-1fb4-c9a8-c39fcbce05cd", "Coil resistance value", "no description available")
 						,
 					
-						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int) 1)
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)
 						,
 					
 					};
@@ -84,7 +84,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "CoilCurrentDeviation", "054c7336-4329-1a04-498f-d4c8a8ae11e7", "Coil current deviation", "no description available")
 						,
 					
-						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int) 1)
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)
 						,
 					
 					};
@@ -125,7 +125,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "CoilCurrentOffset", "492b7060-2836-f8a5-d8b2-a1cfdb99f6e0", "Coil current offset", "no description available")
 						,
 					
-						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int) 1)
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)
 						,
 					
 					};
@@ -166,7 +166,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SupplyVoltage", "416a776a-6235-0728-5f0a-343fc497fcb0", "Supply voltage", "no description available")
 						,
 					
-						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int) 1)
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)
 						,
 					
 					};
@@ -210,7 +210,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ExternalVerificationFlags", "2a6d6869-4e0d-0607-5427-2022391a7919", "External verification flags", "no description available")
 						,
 					
-						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int) 1)
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)
 						,
 					
 					};
@@ -249,7 +249,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SupplyVoltageX_3.3V", "a3f61210-e8d6-9378-9b61-93bb65656b1e", "Supply voltage 3.3V", "no description available")
 						,
 					
-						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int) 1)
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)
 						,
 					
 					};
@@ -288,7 +288,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ElectrodeImpedanceXOnY_E1/E2_E2", "4a865ac6-8a9b-4821-1cb9-02e4f63731f7", "E1/E2 electrode impedance on E2", "no description available")
 						,
 					
-						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int) 1)
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)
 						,
 					
 					};
@@ -327,7 +327,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ShotControlCircuit", "3f4d7a57-7249-e028-0926-ccccadce0aca", "Shot control circuit", "no description available")
 						,
 					
-						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int) 1)
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)
 						,
 					
 					};
@@ -367,7 +367,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ShotControlCircuitValue", "3d4e7a4c-6a49-e028-0926-232e1a446fb9", "Shot control circuit value", "no description available")
 						,
 					
-						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int) 1)
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)
 						,
 					
 					};
@@ -418,7 +418,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "IOModuleXTestY", "39313b84-681a-0f2e-3935-139b8579ddc6", "I/O module  test ", "no description available")
 						,
 					
-						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int) 1)
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)
 						,
 					
 					};
@@ -456,7 +456,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SupplyVoltageX_5.0V", "c2100002-f1bc-6d7b-8a85-b16561724a45", "Supply voltage 5.0V", "no description available")
 						,
 					
-						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int) 1)
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)
 						,
 					
 					};
@@ -493,7 +493,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "VerificationID", "00bff1f2-e6eb-aebc-e086-bbdeccdcf7c2", "Verification ID", "no description available")
 						,
 					
-						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int) 1)
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)
 						,
 					
 					};
@@ -532,7 +532,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "XElectrodeCable_E1", "2b242c3c-fcd6-a4be-c283-acbecd9eedcd", "E1 electrode cable", "no description available")
 						,
 					
-						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int) 1)
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)
 						,
 					
 					};
@@ -570,7 +570,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ElectrodeImpedanceX_E1", "23203b47-5828-0215-f180-90bdb2c8f1c8", "E1 electrode impedance", "no description available")
 						,
 					
-						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int) 1)
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)
 						,
 					
 					};
@@ -609,7 +609,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ElectronicCurrentLoss", "3541578d-793c-e129-1207-223b3ed302c8", "Electronics current loss", "no description available")
 						,
 					
-						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int) 1)
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)
 						,
 					
 					};
@@ -648,7 +648,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ElectronicCurrentLossDeviation", "9ca3cbeb-e0aa-e129-1207-223b3e18672e", "Electronic current loss deviation", "no description available")
 						,
 					
-						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int) 1)
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)
 						,
 					
 					};
@@ -691,7 +691,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "IOModule", "40627d7d-39de-b8cb-e39d-b897c9b6c2c9", "I/O module", "no description available")
 						,
 					
-						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int) 1)
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)
 						,
 					
 					};
@@ -734,7 +734,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SensorElectronicModule", "60d6d7f4-cbba-ed15-420a-3a424c0c2c2f", "Sensor electronic module (ISEM)", "no description available")
 						,
 					
-						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int) 1)
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)
 						,
 					
 					};
